@@ -1,0 +1,14 @@
+using GartaVo;
+
+namespace RalraTro.BusinessLayer
+{
+    /// <summary>
+    /// Inherits all CRUD behaviour without caching.
+    /// </summary>
+    public class CtlAddress : CtlRalraTroBaseCrudClass<DaoAddress>
+    {
+        public CtlAddress() { }
+
+        public CtlAddress(DatabaseHandler dbHandler) : base(dbHandler) { }
+    }
+}

@@ -1,0 +1,349 @@
+using System;
+using System.Net;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using System.ServiceModel;
+
+namespace RalraTro.SilverlightFrontend.SvcSystem {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SvcSystemClient : System.ServiceModel.ClientBase<SvcSystem>, SvcSystem {
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate onBeginGetMainMenuListDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate onEndGetMainMenuListDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetMainMenuListCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate onBeginSaveMainMenuDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate onEndSaveMainMenuDelegate;
+        
+        private System.Threading.SendOrPostCallback onSaveMainMenuCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate onBeginDeleteMainMenuDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate onEndDeleteMainMenuDelegate;
+        
+        private System.Threading.SendOrPostCallback onDeleteMainMenuCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate onBeginOpenDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate onEndOpenDelegate;
+        
+        private System.Threading.SendOrPostCallback onOpenCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate onBeginCloseDelegate;
+        
+        private System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate onEndCloseDelegate;
+        
+        private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
+        
+        public SvcSystemClient() {
+        }
+        
+        public SvcSystemClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public SvcSystemClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SvcSystemClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SvcSystemClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public System.Net.CookieContainer CookieContainer {
+            get {
+                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
+                if ((httpCookieContainerManager != null)) {
+                    return httpCookieContainerManager.CookieContainer;
+                }
+                else {
+                    return null;
+                }
+            }
+            set {
+                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
+                if ((httpCookieContainerManager != null)) {
+                    httpCookieContainerManager.CookieContainer = value;
+                }
+                else {
+                    throw new System.InvalidOperationException("Unable to set the CookieContainer. Please make sure the binding contains an HttpCookieC" +
+                            "ontainerBindingElement.");
+                }
+            }
+        }
+        
+        public event System.EventHandler<GetMainMenuListCompletedEventArgs> GetMainMenuListCompleted;
+        
+        public event System.EventHandler<SaveMainMenuCompletedEventArgs> SaveMainMenuCompleted;
+        
+        public event System.EventHandler<DeleteMainMenuCompletedEventArgs> DeleteMainMenuCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult SvcSystem.BeginGetMainMenuList(GetMainMenuListInput input, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMainMenuList(input, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetMainMenuListOutput SvcSystem.EndGetMainMenuList(System.IAsyncResult result) {
+            return base.Channel.EndGetMainMenuList(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetMainMenuList(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            GetMainMenuListInput input = ((GetMainMenuListInput)(inValues[0]));
+            return ((SvcSystem)(this)).BeginGetMainMenuList(input, callback, asyncState);
+        }
+        
+        private object[] OnEndGetMainMenuList(System.IAsyncResult result) {
+            GetMainMenuListOutput retVal = ((SvcSystem)(this)).EndGetMainMenuList(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetMainMenuListCompleted(object state) {
+            if ((this.GetMainMenuListCompleted != null)) {
+                System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetMainMenuListCompleted(this, new GetMainMenuListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetMainMenuListAsync(GetMainMenuListInput input) {
+            this.GetMainMenuListAsync(input, null);
+        }
+        
+        public void GetMainMenuListAsync(GetMainMenuListInput input, object userState) {
+            if ((this.onBeginGetMainMenuListDelegate == null)) {
+                this.onBeginGetMainMenuListDelegate = new System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate(this.OnBeginGetMainMenuList);
+            }
+            if ((this.onEndGetMainMenuListDelegate == null)) {
+                this.onEndGetMainMenuListDelegate = new System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate(this.OnEndGetMainMenuList);
+            }
+            if ((this.onGetMainMenuListCompletedDelegate == null)) {
+                this.onGetMainMenuListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMainMenuListCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetMainMenuListDelegate, new object[] {
+                        input}, this.onEndGetMainMenuListDelegate, this.onGetMainMenuListCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult SvcSystem.BeginSaveMainMenu(SaveMainMenuInput input, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSaveMainMenu(input, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SaveMainMenuOutput SvcSystem.EndSaveMainMenu(System.IAsyncResult result) {
+            return base.Channel.EndSaveMainMenu(result);
+        }
+        
+        private System.IAsyncResult OnBeginSaveMainMenu(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            SaveMainMenuInput input = ((SaveMainMenuInput)(inValues[0]));
+            return ((SvcSystem)(this)).BeginSaveMainMenu(input, callback, asyncState);
+        }
+        
+        private object[] OnEndSaveMainMenu(System.IAsyncResult result) {
+            SaveMainMenuOutput retVal = ((SvcSystem)(this)).EndSaveMainMenu(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSaveMainMenuCompleted(object state) {
+            if ((this.SaveMainMenuCompleted != null)) {
+                System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs)(state));
+                this.SaveMainMenuCompleted(this, new SaveMainMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SaveMainMenuAsync(SaveMainMenuInput input) {
+            this.SaveMainMenuAsync(input, null);
+        }
+        
+        public void SaveMainMenuAsync(SaveMainMenuInput input, object userState) {
+            if ((this.onBeginSaveMainMenuDelegate == null)) {
+                this.onBeginSaveMainMenuDelegate = new System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate(this.OnBeginSaveMainMenu);
+            }
+            if ((this.onEndSaveMainMenuDelegate == null)) {
+                this.onEndSaveMainMenuDelegate = new System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate(this.OnEndSaveMainMenu);
+            }
+            if ((this.onSaveMainMenuCompletedDelegate == null)) {
+                this.onSaveMainMenuCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveMainMenuCompleted);
+            }
+            base.InvokeAsync(this.onBeginSaveMainMenuDelegate, new object[] {
+                        input}, this.onEndSaveMainMenuDelegate, this.onSaveMainMenuCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult SvcSystem.BeginDeleteMainMenu(DeleteMainMenuInput input, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginDeleteMainMenu(input, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        DeleteMainMenuOutput SvcSystem.EndDeleteMainMenu(System.IAsyncResult result) {
+            return base.Channel.EndDeleteMainMenu(result);
+        }
+        
+        private System.IAsyncResult OnBeginDeleteMainMenu(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            DeleteMainMenuInput input = ((DeleteMainMenuInput)(inValues[0]));
+            return ((SvcSystem)(this)).BeginDeleteMainMenu(input, callback, asyncState);
+        }
+        
+        private object[] OnEndDeleteMainMenu(System.IAsyncResult result) {
+            DeleteMainMenuOutput retVal = ((SvcSystem)(this)).EndDeleteMainMenu(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnDeleteMainMenuCompleted(object state) {
+            if ((this.DeleteMainMenuCompleted != null)) {
+                System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs)(state));
+                this.DeleteMainMenuCompleted(this, new DeleteMainMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void DeleteMainMenuAsync(DeleteMainMenuInput input) {
+            this.DeleteMainMenuAsync(input, null);
+        }
+        
+        public void DeleteMainMenuAsync(DeleteMainMenuInput input, object userState) {
+            if ((this.onBeginDeleteMainMenuDelegate == null)) {
+                this.onBeginDeleteMainMenuDelegate = new System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate(this.OnBeginDeleteMainMenu);
+            }
+            if ((this.onEndDeleteMainMenuDelegate == null)) {
+                this.onEndDeleteMainMenuDelegate = new System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate(this.OnEndDeleteMainMenu);
+            }
+            if ((this.onDeleteMainMenuCompletedDelegate == null)) {
+                this.onDeleteMainMenuCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteMainMenuCompleted);
+            }
+            base.InvokeAsync(this.onBeginDeleteMainMenuDelegate, new object[] {
+                        input}, this.onEndDeleteMainMenuDelegate, this.onDeleteMainMenuCompletedDelegate, userState);
+        }
+        
+        private System.IAsyncResult OnBeginOpen(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(callback, asyncState);
+        }
+        
+        private object[] OnEndOpen(System.IAsyncResult result) {
+            ((System.ServiceModel.ICommunicationObject)(this)).EndOpen(result);
+            return null;
+        }
+        
+        private void OnOpenCompleted(object state) {
+            if ((this.OpenCompleted != null)) {
+                System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs)(state));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void OpenAsync() {
+            this.OpenAsync(null);
+        }
+        
+        public void OpenAsync(object userState) {
+            if ((this.onBeginOpenDelegate == null)) {
+                this.onBeginOpenDelegate = new System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate(this.OnBeginOpen);
+            }
+            if ((this.onEndOpenDelegate == null)) {
+                this.onEndOpenDelegate = new System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate(this.OnEndOpen);
+            }
+            if ((this.onOpenCompletedDelegate == null)) {
+                this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
+            }
+            base.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
+        }
+        
+        private System.IAsyncResult OnBeginClose(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((System.ServiceModel.ICommunicationObject)(this)).BeginClose(callback, asyncState);
+        }
+        
+        private object[] OnEndClose(System.IAsyncResult result) {
+            ((System.ServiceModel.ICommunicationObject)(this)).EndClose(result);
+            return null;
+        }
+        
+        private void OnCloseCompleted(object state) {
+            if ((this.CloseCompleted != null)) {
+                System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SvcSystem>.InvokeAsyncCompletedEventArgs)(state));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void CloseAsync() {
+            this.CloseAsync(null);
+        }
+        
+        public void CloseAsync(object userState) {
+            if ((this.onBeginCloseDelegate == null)) {
+                this.onBeginCloseDelegate = new System.ServiceModel.ClientBase<SvcSystem>.BeginOperationDelegate(this.OnBeginClose);
+            }
+            if ((this.onEndCloseDelegate == null)) {
+                this.onEndCloseDelegate = new System.ServiceModel.ClientBase<SvcSystem>.EndOperationDelegate(this.OnEndClose);
+            }
+            if ((this.onCloseCompletedDelegate == null)) {
+                this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
+            }
+            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
+        }
+        
+        protected override SvcSystem CreateChannel() {
+            return new SvcSystemClientChannel(this);
+        }
+        
+        private class SvcSystemClientChannel : System.ServiceModel.ClientBase<SvcSystem>.ChannelBase<SvcSystem>, SvcSystem {
+            
+            public SvcSystemClientChannel(System.ServiceModel.ClientBase<SvcSystem> client) : 
+                    base(client) {
+            }
+            
+            public System.IAsyncResult BeginGetMainMenuList(GetMainMenuListInput input, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = input;
+                System.IAsyncResult _result = base.BeginInvoke("GetMainMenuList", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public GetMainMenuListOutput EndGetMainMenuList(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                GetMainMenuListOutput _result = ((GetMainMenuListOutput)(base.EndInvoke("GetMainMenuList", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginSaveMainMenu(SaveMainMenuInput input, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = input;
+                System.IAsyncResult _result = base.BeginInvoke("SaveMainMenu", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public SaveMainMenuOutput EndSaveMainMenu(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                SaveMainMenuOutput _result = ((SaveMainMenuOutput)(base.EndInvoke("SaveMainMenu", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteMainMenu(DeleteMainMenuInput input, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = input;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteMainMenu", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public DeleteMainMenuOutput EndDeleteMainMenu(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                DeleteMainMenuOutput _result = ((DeleteMainMenuOutput)(base.EndInvoke("DeleteMainMenu", _args, result)));
+                return _result;
+            }
+        }
+    }
+}

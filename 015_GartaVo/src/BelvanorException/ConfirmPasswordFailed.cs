@@ -1,0 +1,11 @@
+namespace GartaVo.BelvanorException
+{
+	public class ConfirmPasswordFailed : ExceptionBase
+	{
+		public ConfirmPasswordFailed()
+		{
+			DisplayMessage = string.Format(global::GartaVo.ErrorMessage.ConfirmPasswordFailed);
+		}
+        
+	}
+}

@@ -1,0 +1,8 @@
+namespace UDL {
+    internal interface IOleDbEditor {
+        /// <summary>
+        /// Receives a provider invariant name, not a display name.
+        /// </summary>
+        void SetOleProviderID(string invariantName);
+    }
+}

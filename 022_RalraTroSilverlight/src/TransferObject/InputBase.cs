@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+
+namespace RalraTro.Silverlight.TransferObject
+{
+    [DataContract()]
+    public abstract class InputBase
+    {
+        /// <summary>
+        /// Wire names come from property names, so renaming changes the service contract.
+        /// </summary>
+        [DataMember()]
+        public string SoapUser { get; set; }
+
+        [DataMember()]
+        public string SoapPassword { get; set; }
+    }
+}
