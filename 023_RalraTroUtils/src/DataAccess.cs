@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using RalraTro.AException;
 
 namespace RalraTro.Utils
 {

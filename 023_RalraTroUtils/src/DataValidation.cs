@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using RalraTro.AException;
 
 namespace RalraTro.Utils
 {
@@ -40,7 +39,7 @@ namespace RalraTro.Utils
 				{
 					case (uint)TypeCode.Boolean:
 						if (!IsBoolean(vVal))
-							throw new AException.AException("ERR_INAVLID_VALUE", fieldname);
+							throw new AException("ERR_INAVLID_VALUE", fieldname);
 						break;
 					case (uint)TypeCode.String:
 						IsBetween(vVal, iTypeCode, vMin, vMax, false, fieldname);
@@ -101,11 +100,11 @@ namespace RalraTro.Utils
 				{
 					case (uint)TypeCode.String:
 						if (IsNumeric(vMin) && Convert.ToString(vVal).Length == 0)
-							throw new AException.AException("ERR_VALUE_REQUIRED", fieldname);
+							throw new AException("ERR_VALUE_REQUIRED", fieldname);
 						if (IsNumeric(vMin) && Convert.ToString(vVal).Length < DataConversion.CInt(vMin))
-							throw new AException.AException("ERR_STRING_CONTAINS_NOT_ENOUGH_CHARS", fieldname, Convert.ToString(vMin));
+							throw new AException("ERR_STRING_CONTAINS_NOT_ENOUGH_CHARS", fieldname, Convert.ToString(vMin));
 						if (IsNumeric(vMax) && Convert.ToString(vVal).Length > DataConversion.CInt(vMax))
-							throw new AException.AException("ERR_STRING_CONTAINS_TOO_MUCH_CHARS", fieldname, Convert.ToString(vMax));
+							throw new AException("ERR_STRING_CONTAINS_TOO_MUCH_CHARS", fieldname, Convert.ToString(vMax));
 						break;
 					case (uint)TypeCode.Int16:
 					case (uint)TypeCode.Int32:
@@ -114,24 +113,24 @@ namespace RalraTro.Utils
 					case (uint)TypeCode.Double:
 					case (uint)TypeCode.Decimal:
 						if (!IsNumeric(vVal))
-							throw new AException.AException("ERR_VALUE_NOT_NUMERIC", fieldname);
+							throw new AException("ERR_VALUE_NOT_NUMERIC", fieldname);
 						if (IsNumeric(vMin) && DataConversion.CDouble(vVal) < DataConversion.CDouble(vMin))
-							throw new AException.AException("ERR_MINIMUM_VALUE_NOT_REACHED", fieldname, Convert.ToString(vMin));
+							throw new AException("ERR_MINIMUM_VALUE_NOT_REACHED", fieldname, Convert.ToString(vMin));
 						if (IsNumeric(vMax) && DataConversion.CDouble(vVal) > DataConversion.CDouble(vMax))
-							throw new AException.AException("ERR_MAXIMUM_VALUE_PASSED", fieldname, Convert.ToString(vMax));
+							throw new AException("ERR_MAXIMUM_VALUE_PASSED", fieldname, Convert.ToString(vMax));
 						break;
 					case (uint)TypeCode.DateTime:
 						if (!IsDate(vVal))
-							throw new AException.AException("ERR_INAVLID_DATE", fieldname);
+							throw new AException("ERR_INAVLID_DATE", fieldname);
 						if (IsDate(vMin))
 						{
 							if (Convert.ToDateTime(vVal) < Convert.ToDateTime(vMin))
-								throw new AException.AException("ERR_MINIMUM_VALUE_NOT_REACHED", fieldname, Convert.ToString(vMin));
+								throw new AException("ERR_MINIMUM_VALUE_NOT_REACHED", fieldname, Convert.ToString(vMin));
 						}
 						if (IsDate(vMax))
 						{
 							if (Convert.ToDateTime(vVal) > Convert.ToDateTime(vMax))
-								throw new AException.AException("ERR_MAXIMUM_VALUE_PASSED", fieldname, Convert.ToString(vMax));
+								throw new AException("ERR_MAXIMUM_VALUE_PASSED", fieldname, Convert.ToString(vMax));
 						}
 						break;
 				}

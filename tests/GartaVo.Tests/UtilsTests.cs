@@ -1,0 +1,14 @@
+using RalraTro.Utils;
+using Xunit;
+
+namespace GartaVo.Tests
+{
+    public class UtilsTests
+    {
+        [Fact]
+        public void Smoke()
+        {
+            Assert.True(true);
+        }
+    }
+}
