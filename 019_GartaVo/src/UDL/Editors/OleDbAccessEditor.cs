@@ -1,0 +1,9 @@
+namespace UDL.Editors
+{
+    /// <summary>
+    /// Access (Jet/ACE) databases through OLE DB.
+    /// </summary>
+    public class OleDbAccessEditor : OleDbEditor
+    {
+    }
+}
