@@ -45,7 +45,7 @@ namespace RalraTro.BusinessLayer
                 // GetRecord is called with its flag set to true. Any failure here lands in the
                 // catch below.
                 adr.LoadDataRow(GetRecord(adr.SqlSelect, adr.SqlWhere, true));
-                adr.EditMode = RecordHandler.EditModes.emUpdate;
+                adr.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return adr;
             }
             catch (Exception)

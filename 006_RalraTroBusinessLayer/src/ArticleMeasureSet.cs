@@ -54,7 +54,7 @@ namespace RalraTro.BusinessLayer
 				instance.LoadDataRow(this.GetRecord(instance.SqlSelect, where, true));
 				// Edit mode marks the loaded record as existing, so SaveInstance on it writes the
 				// row back instead of adding one.
-				instance.EditMode = RecordHandler.EditModes.edit;
+				instance.EditMode = RecordHandler.EditModes.EditModeUpdate;
 				return instance;
 			}//try
 			catch (Exception)

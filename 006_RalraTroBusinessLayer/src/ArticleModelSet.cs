@@ -37,7 +37,7 @@ namespace RalraTro.BusinessLayer
                 a.LoadDataRow(this.GetRecord(a.SqlSelect, w, true));
                 // Marked Saved after loading so a later save treats the record as existing rather
                 // than new.
-                a.EditMode = RecordHandler.EditModes.Saved;
+                a.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return a;
             }
             catch (Exception)

@@ -50,7 +50,7 @@ namespace RalraTro.BusinessLayer
                 Article a = new Article();
                 a.ArticleID = articleID;
                 a.LoadDataRow(this.GetRecord(a.SqlSelect, a.SqlWhere, true));
-                a.EditMode = RecordHandler.EditModes.Saved;
+                a.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return a;
             }
             catch (Exception)

@@ -113,6 +113,8 @@ namespace RalraTro.BusinessLayer
             // lookup falls through to the untranslated text.
             if (!_referenceGroupTranslation.TryGetValue(lookupKey, out text))
             {
+                // TryGetValue leaves null behind on a miss.
+                text = string.Empty;
                 //not found - try to get unstranslated entry from memory
                 DaoReferenceGroup item = GetReferenceGroupList().Find(ent => ent.ReferenceGroupID == referenceGroupID);
                 // An unknown group ID returns an empty string, never null.

@@ -57,7 +57,7 @@ namespace RalraTro.BusinessLayer
 
                 // Marks the instance as already stored, so that a later save writes to the
                 // existing row instead of inserting a new one.
-                ret.EditMode = RecordHandler.EditModes.Edit;
+                ret.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return ret;
             }
             catch (Exception)

@@ -39,7 +39,12 @@ namespace RalraTro.BusinessLayer
         /// <remarks>Apr 11, 2011</remarks>
         public void DeleteInstance(Int16 mandatorID, Int32 docTypeId, Int32 docID)
         {
-            DaoDoc item = GetInstance(mandatorID, docTypeId, docID, false);
+            DaoDoc item = GetInstance(mandatorID, docTypeId, docID, true);
+            // Stock booked for the document (see MarkAsPrinted) is given back first.
+            using (CtlGoodsMovement ctl = new CtlGoodsMovement(ref _dbHandler))
+            {
+                ctl.UndoStockBookings(mandatorID, docTypeId, docID);
+            }
             DeleteInstance(item);
         }
 
@@ -102,7 +107,7 @@ namespace RalraTro.BusinessLayer
         public void SaveInstance(DaoDoc instance)
         {
             // The mode at entry is kept so the catch block can restore it, and so the counter is
-            // still advanced after a new document was saved.
+            // advanced, inside the transaction, after a new document was saved.
             EditModes editMode = instance.EditMode;
             Boolean transactionStartet = false;
 
@@ -117,7 +122,7 @@ namespace RalraTro.BusinessLayer
                 }
 
                 // Handle DocId
-                if (instance.EditMode == EditModes.New) instance.DocID = GetNextDocID(instance.MandatorID, instance.DocTypeID);
+                if (instance.EditMode == EditModes.EditModeAdd) instance.DocID = GetNextDocID(instance.MandatorID, instance.DocTypeID);
 
                 // Handle stockupdate (store original value and then reset, so the item is saved)
                 Boolean stockUpdated = instance.StockUpdated;
@@ -138,7 +143,7 @@ namespace RalraTro.BusinessLayer
                     {
                         // Each line is inserted as new under this header's key, even if it was
                         // loaded from another document.
-                        item.EditMode = EditModes.New;
+                        item.EditMode = EditModes.EditModeAdd;
                         item.MandatorID = instance.MandatorID;
                         item.DocTypeID = instance.DocTypeID;
                         item.DocID = instance.DocID;
@@ -159,10 +164,10 @@ namespace RalraTro.BusinessLayer
                     }
                 }
 
-                if (transactionStartet) base.DataAccess.CommitTransaction();
-
                 // Wenn das Dokument neu gespeichert wurde: Id nachtragen
-                if (editMode == EditModes.New) SetNextDocID(instance.MandatorID, instance.DocTypeID, instance.DocID + 1);
+                if (editMode == EditModes.EditModeAdd) SetNextDocID(instance.MandatorID, instance.DocTypeID, instance.DocID + 1);
+
+                if (transactionStartet) base.DataAccess.CommitTransaction();
             }
             catch (Exception)
             {
@@ -257,7 +262,7 @@ namespace RalraTro.BusinessLayer
                 }
                 if (!instance.StockUpdated && instance.Items != null)
                 {
-                    using (CtlGoodsMovement ctl = new CtlGoodsMovement())
+                    using (CtlGoodsMovement ctl = new CtlGoodsMovement(ref _dbHandler))
                     {
                         // Only lines with PosType "P" move stock. Other position types are neither
                         // booked nor logged.

@@ -28,7 +28,7 @@ namespace RalraTro.BusinessLayer
 
     public void DeleteEmployee(int id)
     {
-      DaoEmployee employee = GetEmployee(id, false);
+      DaoEmployee employee = GetEmployee(id, true);
 
       DeleteInstance<DaoEmployee>(employee);
     }
@@ -93,7 +93,7 @@ namespace RalraTro.BusinessLayer
 
       sqlWhere = "[PersonID]=" + id;
 
-      return GetInstance<DaoPerson>(sqlWhere, returnNullIfNotFound);
+      return GetInstance<DaoPerson>(sqlWhere, !returnNullIfNotFound);
     }
 
 

@@ -34,7 +34,7 @@ namespace RalraTro.BusinessLayer
 			// gives [ProductID]='O''Neil'. A null id gives [ProductID]=''.
 			string safeProductID = productID == null ? null : productID.Replace("'", "''");
 			string where = "[ProductID]='" + safeProductID + "'";
-			return base.GetInstance<DaoProduct>(where, returnNullIfNotFound);
+			return base.GetInstance<DaoProduct>(where, !returnNullIfNotFound);
 		}
 
 		public void SaveInstance(DaoProduct instance)
@@ -45,7 +45,7 @@ namespace RalraTro.BusinessLayer
 		public List<DaoProductMeasure> GetProductMeasureList(int? languageID)
 		{
 			// Served from the shared cache, not through this controller's handler.
-			return RalraTro.Cache.Cache.GetInstance.GetProductMeasureList(languageID);
+			return Cache.GetInstance.GetProductMeasureList(languageID);
 		}
 	}
 

@@ -20,8 +20,8 @@ namespace RalraTro.BusinessLayer
 		public void DeleteInstance(int productGroupID)
 		{
 			// The key is loaded into a full instance first, because the base delete works on
-			// instances.
-			DaoProductGroup instance = GetInstance(productGroupID, false);
+			// instances; a missing ID throws.
+			DaoProductGroup instance = GetInstance(productGroupID, true);
 			base.DeleteInstance<DaoProductGroup>(instance);
 		}
 

@@ -20,8 +20,8 @@ namespace RalraTro.BusinessLayer
 
         public void DeleteInstance(int referenceGroupID)
         {
-            // The lookup passes false, so a missing ID does not throw here.
-            DaoReferenceGroup instance = GetInstance(referenceGroupID, false);
+            // The lookup passes true, so a missing ID throws here.
+            DaoReferenceGroup instance = GetInstance(referenceGroupID, true);
             DeleteInstance<DaoReferenceGroup>(instance);
         }
 

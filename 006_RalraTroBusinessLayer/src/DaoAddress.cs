@@ -1,10 +1,16 @@
 using System;
 using System.Data;
+using System.Xml.XPath;
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Xsl;
 
+using RalraTro;
 using RalraTro.BusinessLayer;
-using ComponentPro.Persistence;
 using RalraTro.Utils;
 using RalraTro.Cache;
+using GartaVo;
+using GartaVo.Util;
+using GartaVo.Interface;
 
 namespace RalraTro.BusinessLayer
 {
@@ -13,7 +19,7 @@ namespace RalraTro.BusinessLayer
 	/// passes the same name to SetPropertyValue, so rename both together.
 	/// </summary>
 	[DataTable("Address",SchemaName="ralraTro")]
-	public class DaoAddress: DaoBaseClass
+	public partial class DaoAddress: DaoBaseClass
 	{
 
 		#region Class Attributes
@@ -411,7 +417,7 @@ namespace RalraTro.BusinessLayer
 			// read, using the current AddressTypeID and UserLanguageID.
 			get
 			{
-				return Cache.Records.GetAddressTypeText(AddressTypeID, UserLanguageID);
+				return RalraTro.Cache.Records.GetAddressTypeText(AddressTypeID, UserLanguageID);
 			}
 		}
 		[System.ComponentModel.Browsable(false)]
@@ -423,7 +429,7 @@ namespace RalraTro.BusinessLayer
 			// to CountryID without being reloaded.
 			get
 			{
-				return Cache.Records.GetCountryName(CountryID, UserLanguageID);
+				return RalraTro.Cache.Records.GetCountryName(CountryID, UserLanguageID);
 			}
 		}
 		/// <summary>

@@ -797,7 +797,7 @@ namespace RalraTro.BusinessLayer {
         /// <summary>
         /// Returns a sql where clause.
         /// </summary>
-        private string SqlWhere {
+        public string SqlWhere {
             // Builds the row filter from all three primary key columns; leaving one out would
             // match rows of other mandators or document types. The values are numeric and are
             // inserted as digits without quotes. For example, mandator 1, type 5 and doc 42 give
@@ -832,7 +832,7 @@ namespace RalraTro.BusinessLayer {
         /// Sets the PosNr of every item from its PosType, in list order, so the list must already
         /// be in display order before calling. "T" items are numbered as sections: "1.", "2.", and
         /// so on. "P" items are numbered as positions. Example: T, P, P gives "1.", "1.1.", "1.2.";
-        /// a list with no T item, P, P, gives "1.", "2.".
+        /// T, P, T, P gives "1.", "1.1.", "2.", "2.1."; a list with no T item, P, P, gives "1.", "2.".
         /// </summary>
         public void ReNumberItems() {
             // t counts section items and p counts position items. Both start at 0, so the first of
@@ -851,6 +851,8 @@ namespace RalraTro.BusinessLayer {
                 switch (item.PosType) {
                     case  "T":
                         t++;
+                        // Positions are counted anew under each title.
+                        p = 0;
                         s = t.ToString() + ".";
                         break;
                     case "P":

@@ -9,8 +9,8 @@ namespace RalraTro.BusinessLayer
     /// Maps to ralraTro.DocItem. MandatorID, DocTypeID, DocID and Line together form the primary
     /// key, so any one of them alone does not identify a row.
     /// </summary>
-    [VisualDataModel.BaseClass.DataTable("DocItem", SchemaName = "ralraTro")]
-	public class DaoDocItem : VisualDataModel.BaseClass.DaoBaseClass
+    [DataTable("DocItem", SchemaName = "ralraTro")]
+	public class DaoDocItem : DaoBaseClass
 	{
 		/// <summary>
 		/// The allowed PosType codes: "T" marks a title line and "P" marks a product line.
@@ -24,7 +24,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("MandatorID", IsPrimaryKey=true)]
+		[DataField("MandatorID", IsPrimaryKey=true)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -40,7 +40,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("DocTypeID", IsPrimaryKey=true)]
+		[DataField("DocTypeID", IsPrimaryKey=true)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -54,7 +54,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("DocID", IsPrimaryKey=true)]
+		[DataField("DocID", IsPrimaryKey=true)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -72,7 +72,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("Line", IsPrimaryKey=true)]
+		[DataField("Line", IsPrimaryKey=true)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -89,7 +89,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("PosType", MinValue=1, MaxValue=2)]
+		[DataField("PosType", MinValue=1, MaxValue=2)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -103,7 +103,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("PosNr", MaxValue=50)]
+		[DataField("PosNr", MaxValue=50)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -121,7 +121,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("ProductID", MaxValue=20)]
+		[DataField("ProductID", MaxValue=20)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -135,7 +135,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("DescriptionLine1", MaxValue=50)]
+		[DataField("DescriptionLine1", MaxValue=50)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -149,7 +149,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("DescriptionLine2", MaxValue=50)]
+		[DataField("DescriptionLine2", MaxValue=50)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -163,7 +163,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("DescriptionDetails", MaxValue=1073741823)]
+		[DataField("DescriptionDetails", MaxValue=1073741823)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -181,7 +181,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("Quantity")]
+		[DataField("Quantity")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -198,7 +198,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("Measure", MaxValue=5)]
+		[DataField("Measure", MaxValue=5)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -212,7 +212,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("PiecePrice")]
+		[DataField("PiecePrice")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -226,7 +226,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("PlusMinusPercent")]
+		[DataField("PlusMinusPercent")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -240,7 +240,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("PriceUnit")]
+		[DataField("PriceUnit")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -254,7 +254,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("QuantityDelivered")]
+		[DataField("QuantityDelivered")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -272,7 +272,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("SourceDocTypeID")]
+		[DataField("SourceDocTypeID")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -286,7 +286,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("SourceDocID")]
+		[DataField("SourceDocID")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -300,7 +300,7 @@ namespace RalraTro.BusinessLayer
 		/// <summary>
 		/// get/set
 		/// </summary>
-		[VisualDataModel.BaseClass.DataField("VatID")]
+		[DataField("VatID")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]

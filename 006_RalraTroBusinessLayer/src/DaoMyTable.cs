@@ -1,15 +1,7 @@
 using System.ComponentModel;
 using System.Data;
-using RalraTro.Base;
 using RalraTro.BusinessLayer;
 using RalraTro.Cache;
-using RalraTro.CoreBusinessLayer;
-using RalraTro.CoreDataAccessLayer;
-using RalraTro.CoreDataAccessLayer.Query;
-using RalraTro.CoreUtils;
-using RalraTro.CoreWebControls;
-using RalraTro.CoreWebControls.Exceptions;
-using RalraTro.Exceptions;
 
 namespace RalraTro.BusinessLayer
 {

@@ -10,15 +10,15 @@ namespace RalraTro.BusinessLayer
     /// Maps to ralraTro.ProductMeasure. ITranslatable and IColumnID are served by TranslatedText and
     /// ID below.
     /// </summary>
-    [VisualDataModel.BaseClass.DataTable("ProductMeasure", SchemaName = "ralraTro")]
-    public class DaoProductMeasure : VisualDataModel.BaseClass.DaoBaseClass, RalraTro.Interfaces.ITranslatable, RalraTro.Interfaces.IColumnID
+    [DataTable("ProductMeasure", SchemaName = "ralraTro")]
+    public class DaoProductMeasure : DaoBaseClass, RalraTro.Interfaces.ITranslatable, RalraTro.Interfaces.IColumnID
     {
         public DaoProductMeasure()
         {
         }
 
         private int _productMeasureID;
-        [VisualDataModel.BaseClass.DataField("ProductMeasureID", IsIdentity=true, IsPrimaryKey=true )]
+        [DataField("ProductMeasureID", IsIdentity=true, IsPrimaryKey=true )]
         [Browsable(true)]
         [Category("")]
         [Description("get/set")]
@@ -29,7 +29,7 @@ namespace RalraTro.BusinessLayer
         }
 
     	private String _text;
-		[VisualDataModel.BaseClass.DataField("Text", MaxValue=5)]
+		[DataField("Text", MaxValue=5)]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]
@@ -40,7 +40,7 @@ namespace RalraTro.BusinessLayer
 		}
 
     	private int? _sort;
-		[VisualDataModel.BaseClass.DataField("Sort")]
+		[DataField("Sort")]
 		[Browsable(true)]
 		[Category("")]
 		[Description("get/set")]

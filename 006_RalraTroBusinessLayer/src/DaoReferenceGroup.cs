@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using RalraTro.BusinessLayer;
-using ComponentPro.Persistence;
 using RalraTro.Utils;
 using RalraTro.Interfaces;
 

@@ -591,8 +591,8 @@ namespace RalraTro.BusinessLayer
 
         /// <summary>
         /// Gives each line a display number from its PosType. Each "T" line raises the main
-        /// counter, and each "A" line raises a sub counter that is never reset between "T" lines.
-        /// For example T, A, A, T, A gives "1.", "1.1.", "1.2.", "2.", "2.3.".
+        /// counter and restarts the sub counter that each "A" line raises.
+        /// For example T, A, A, T, A gives "1.", "1.1.", "1.2.", "2.", "2.1.".
         /// </summary>
         public void ReNumberItems()
         {
@@ -611,6 +611,7 @@ namespace RalraTro.BusinessLayer
                 {
                     case "T":
                         i++;
+                        j = 0;
                         strPosNr = i.ToString() + ".";
                         break;
                     case "A":

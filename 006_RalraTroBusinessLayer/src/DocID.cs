@@ -15,7 +15,7 @@ namespace RalraTro.BusinessLayer
 
   private void Init()
   {
-   base.Init(BusinessLayer.Repository.GetInstance.GetTableSchema(TABLE_SCHEMA,TABLE_NAME));
+   base.Init(Repository.GetInstance.GetTableSchema(TABLE_SCHEMA,TABLE_NAME));
   }
 
   [System.ComponentModel.Browsable(true),

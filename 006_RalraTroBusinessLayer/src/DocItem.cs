@@ -28,7 +28,7 @@ namespace RalraTro.BusinessLayer
   {
    // This builds the field array from the schema, so it must run before FieldIndex or any field
    // access.
-   base.Init(BusinessLayer.Repository.GetInstance.GetTableSchema(TABLE_SCHEMA,TABLE_NAME));
+   base.Init(Repository.GetInstance.GetTableSchema(TABLE_SCHEMA,TABLE_NAME));
    // Init Default Values
    int xIdx=base.FieldIndex("Quantity");
    _arrFields[xIdx].Val=(object)1;

@@ -108,7 +108,7 @@ namespace RalraTro.BusinessLayer
                 doc.DocID = docID;
                 doc.LoadDataRow(GetRecord(doc.SqlSelect, doc.SqlWhere, true));
                 doc.LoadItems(ref _dbHandler);
-                doc.EditMode = RecordHandler.EditModes.emUpdate;
+                doc.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return doc;
             }
             catch (Exception)
@@ -191,7 +191,7 @@ namespace RalraTro.BusinessLayer
                 }
 
                 // Only new documents get a number. Existing ones keep their DocID.
-                if (instance.EditMode == RecordHandler.EditModes.emInsert)
+                if (instance.EditMode == RecordHandler.EditModes.EditModeAdd)
                     instance.DocID = GetNextDocID(
                         Convert.ToInt32(instance.CompanyID),
                         Convert.ToInt32(instance.DocTypeID));
@@ -207,7 +207,7 @@ namespace RalraTro.BusinessLayer
                     // from the header.
                     foreach (DocItem it in instance.Items)
                     {
-                        it.EditMode = RecordHandler.EditModes.emInsert;
+                        it.EditMode = RecordHandler.EditModes.EditModeAdd;
                         it.CompanyID = instance.CompanyID;
                         it.DocTypeID = instance.DocTypeID;
                         it.DocID = instance.DocID;
@@ -224,7 +224,7 @@ namespace RalraTro.BusinessLayer
 
                 // The counter moves on after the commit, to DocID + 1. Example: saving document 7
                 // sets it to 8.
-                if (currentEditMode == RecordHandler.EditModes.emInsert)
+                if (currentEditMode == RecordHandler.EditModes.EditModeAdd)
                     SetNextDocID(Convert.ToInt32(instance.CompanyID),
                         Convert.ToInt32(instance.DocTypeID),
                         Convert.ToInt32(instance.DocID) + 1);

@@ -151,7 +151,7 @@ namespace RalraTro.BusinessLayer
       set { _phoneBusiness = value; }
     }
 
-    public string PhonePrivat
+    public string PhonePrivate
     {
       get { return _phonePrivat; }
       set { _phonePrivat = value; }
@@ -169,13 +169,13 @@ namespace RalraTro.BusinessLayer
       set { _cellPhonePrivat = value; }
     }
 
-    public string EmailPhoneBusiness
+    public string eMailBusiness
     {
       get { return _emailPhoneBusiness; }
       set { _emailPhoneBusiness = value; }
     }
 
-    public string EmailPrivat
+    public string eMailPrivat
     {
       get { return _emailPrivat; }
       set { _emailPrivat = value; }

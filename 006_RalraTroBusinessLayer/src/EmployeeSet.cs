@@ -34,7 +34,7 @@ namespace RalraTro.BusinessLayer
                 string w = "[EmployeeID]=" + id.ToString();
                 a.LoadDataRow(this.GetRecord(a.SqlSelect, w, true));
                 // Marks the record as Saved so that saving it again updates the existing row.
-                a.EditMode = RecordHandler.EditModes.Saved;
+                a.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return a;
             }
             catch (Exception)

@@ -46,7 +46,7 @@ namespace RalraTro.BusinessLayer
                                 
                 // Marks the instance as already stored, so that a later save writes to the
                 // existing row instead of inserting a new one.
-                ret.EditMode = RecordHandler.EditModes.Edit;
+                ret.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return ret;
             }
             catch (Exception)
@@ -67,7 +67,7 @@ namespace RalraTro.BusinessLayer
         /// </summary>
         public List<ReferenceGroup> GetInstanceList(string where, string sort, bool addEmptyInstance)
         {
-            string sqlTable = "SELECT * FROM " + TableHandler.ComposeFullTableName(null, "ralraTro", "Reference");
+            string sqlTable = "SELECT * FROM " + TableHandler.ComposeFullTableName(null, "ralraTro", "ReferenceGroup");
 
             List<ReferenceGroup> ret = new List<ReferenceGroup>();
             DataTable dt = Select(sqlTable, where, sort);
@@ -92,7 +92,7 @@ namespace RalraTro.BusinessLayer
         /// Writes the record through this set's handler, so it shares that handler's connection and
         /// transaction.
         /// </summary>
-        public void SaveInstance(Reference instance)
+        public void SaveInstance(ReferenceGroup instance)
         {
             try
             {

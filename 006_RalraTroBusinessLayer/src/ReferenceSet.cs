@@ -66,7 +66,7 @@ namespace RalraTro.BusinessLayer
 				instance.LoadDataRow(this.GetRecord(instance.SqlSelect, where, true));
 				// The instance is set to edit mode after loading, so a later WriteRecord treats it
 				// as an existing row rather than a new one.
-				instance.EditMode = RecordHandler.EditModes.edit;
+				instance.EditMode = RecordHandler.EditModes.EditModeUpdate;
 				return instance;
 			}//try
 			catch (Exception)
