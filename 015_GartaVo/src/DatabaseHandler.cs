@@ -42,7 +42,7 @@ namespace GartaVo
             if (string.IsNullOrEmpty(connectionStringKey))
                 connectionStringKey = "GartaVoConnectionString";
 
-            _connectionString = Util.Config.GetConnectionString(connectionStringKey, true);
+            _connectionString = RalraTro.Utils.Config.GetConnectionSetting(connectionStringKey, true);
         }
 
         public DatabaseHandler(SqlConnectionStringBuilder connectionStringBuilder)

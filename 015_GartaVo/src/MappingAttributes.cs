@@ -81,5 +81,85 @@ namespace GartaVo
 		}
 	}
 
+	/// <summary>
+	/// Maps a class to a table ([DatabaseName].[SchemaName].[TableName]); ConnectionStringKey names
+	/// the connection string of the database that holds it.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct)]
+	public class DataTableAttribute : System.Attribute
+	{
+		private string _tableName = string.Empty;
+		private string _schemaName = string.Empty;
+		private string _databaseName = string.Empty;
+		private string _connectionStringKey = string.Empty;
 
+		public DataTableAttribute(string tableName)
+		{
+			_tableName = tableName;
+		}
+
+		public string TableName
+		{
+			get { return _tableName; }
+			set { _tableName = value; }
+		}
+
+		public string SchemaName
+		{
+			get { return _schemaName; }
+			set { _schemaName = value; }
+		}
+
+		public string DatabaseName
+		{
+			get { return _databaseName; }
+			set { _databaseName = value; }
+		}
+
+		public string ConnectionStringKey
+		{
+			get { return _connectionStringKey; }
+			set { _connectionStringKey = value; }
+		}
+	}
+
+	/// <summary>
+	/// Tells where a class reads its records from: its DataTableAttribute or its CustomSelectStringAttribute.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public class DataSourceAttribute : System.Attribute
+	{
+		private Enumeration.DataSourceAttributes _dataSource;
+
+		public DataSourceAttribute(Enumeration.DataSourceAttributes dataSource)
+		{
+			_dataSource = dataSource;
+		}
+
+		public Enumeration.DataSourceAttributes DataSource
+		{
+			get { return _dataSource; }
+			set { _dataSource = value; }
+		}
+	}
+
+	/// <summary>
+	/// The select statement a class reads its records with (DataSource UseCustomSelectString).
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public class CustomSelectStringAttribute : System.Attribute
+	{
+		private string _selectString;
+
+		public CustomSelectStringAttribute(string selectString)
+		{
+			_selectString = selectString;
+		}
+
+		public string SelectString
+		{
+			get { return _selectString; }
+			set { _selectString = value; }
+		}
+	}
 }

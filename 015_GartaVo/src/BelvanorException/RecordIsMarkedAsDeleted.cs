@@ -7,7 +7,7 @@ namespace GartaVo.BelvanorException
 		public RecordIsMarkedAsDeleted(string source, object key)
 		{
 			string[] replacements = {source, Convert.ToString(key)};
-			DisplayMessage = string.Format(global::GartaVo.ErrorMessage.RecordAlreadyExists, replacements);
+			DisplayMessage = string.Format(global::GartaVo.ErrorMessage.RecordIsMarkedAsDeleted, replacements);
 		}
         
 	}

@@ -6,7 +6,7 @@ namespace GartaVo.Util
     /// <summary>
     /// Provide general data access methods
     /// </summary>
-    public class DataAccess
+    public static class DataAccess
     {
         /// <summary>
         /// Convert the individual components of schmea.[table] into a single string
@@ -39,6 +39,20 @@ namespace GartaVo.Util
 
             // All parts empty gives an empty string.
             return fulltablename;
+        }
+
+        /// <summary>
+        /// The command's text followed by its parameters and their values, for messages and logs
+        /// </summary>
+        public static string GetSQLText(this SqlCommand cmd)
+        {
+            var sb = new System.Text.StringBuilder(cmd.CommandText);
+            foreach (SqlParameter p in cmd.Parameters)
+            {
+                sb.Append(Environment.NewLine + p.ParameterName + " = ");
+                sb.Append(p.Value == null || Convert.IsDBNull(p.Value) ? "null" : "'" + Convert.ToString(p.Value) + "'");
+            }
+            return sb.ToString();
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Reflection;
+using RalraTro.Utils;
 
 namespace GartaVo.Util
 {
@@ -10,7 +11,7 @@ namespace GartaVo.Util
     /// Static conversion helpers that turn loosely typed values into typed ones. The non-nullable
     /// forms return a default instead of throwing.
     /// </summary>
-    public class DataConversion
+    public static class DataConversion
     {
         #region Operations
 
@@ -139,7 +140,7 @@ namespace GartaVo.Util
             return CSingle(val);
         }
 
-        public static int CInt(object val)
+        public static int CInt(this object val)
         {
             return CInt32(val);
         }
@@ -271,7 +272,7 @@ namespace GartaVo.Util
         /// properties get null-preserving conversion. On any reflection failure val is returned
         /// unchanged.
         /// </summary>
-        public static object CVal(object val, PropertyInfo pi)
+        public static object CVal(this object val, PropertyInfo pi)
         {
             try
             {
@@ -367,7 +368,7 @@ namespace GartaVo.Util
 
         #region Sql Format
 
-        public static string CSqlVal(object val, TypeCode typeCode)
+        public static string CSqlVal(this object val, TypeCode typeCode)
         {
             // Null and DBNull become the SQL keyword null, unquoted.
             if (val == null || Convert.IsDBNull(val))

@@ -4,7 +4,7 @@ using GartaVo.BelvanorException;
 
 namespace GartaVo.Util
 {
-    public class ExceptionUtil
+    public static class ExceptionUtil
     {
         /// <summary>
         /// Exception message
@@ -12,7 +12,7 @@ namespace GartaVo.Util
         /// else
         /// get the inner exception message
         /// </summary>
-        public static string GetExceptionMessage(Exception ex)
+        public static string GetExceptionMessage(this Exception ex)
         {
             // Matching is done on the full type name, so any type whose name contains
             // "BelvanorException" is cast to ExceptionBase. ex must not be null.
