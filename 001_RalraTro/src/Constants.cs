@@ -3,7 +3,7 @@ namespace RalraTro
     /// <summary>
     /// class for all constants
     /// </summary>
-    public static class Constants
+    public static partial class Constants
     {
         #region <<session parameters>>
         /// <summary>

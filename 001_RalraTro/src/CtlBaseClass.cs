@@ -372,6 +372,18 @@ namespace RalraTro
 			return GetInstanceList<T>(dans, emptyInstancePosition);
         }
 
+        ///<summary>Create and fill a list of data transfer objects from their table or view.</summary>
+        protected List<T> GetDtoInstanceList<T>(string sqlWhere, string sqlOrderBy) where T: DtoBaseClass, new() {
+            DataTable dt = _dbHandler.ExecReader(new T().GetSqlSelect(), sqlWhere, sqlOrderBy);
+            List<T> list = new List<T>();
+            foreach(DataRow dr in dt.Rows) {
+                T instance = new T();
+                instance.LoadValues(dr);
+                list.Add(instance);
+            }
+            return list;
+        }
+
         ///<summary>Create and fill a list of objects using an existing datatable.</summary>
         ///<remarks>This method should not be overrided!!</remarks>
         protected List<T> GetInstanceList<T>(DataTable dt) where T: DaoBaseClass, new() {

@@ -11,7 +11,8 @@ namespace RalraTro
 		#region Constructor/Destructor
 		public DatabaseHandler()
 		{
-			string connectionString = ConfigurationManager.ConnectionStrings["RalraTroConnectionString"].ConnectionString;
+			ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["RalraTroConnectionString"];
+			string connectionString = settings != null ? settings.ConnectionString : null;
 			if (string.IsNullOrEmpty(connectionString))
 				throw new Exception("ConnectionStrings key 'RalraTroConnectionString' is missing !");
 			_connectionString = connectionString;

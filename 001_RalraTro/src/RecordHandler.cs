@@ -20,12 +20,215 @@ namespace RalraTro
 		private string _tablenameWithDatabaseSchema = string.Empty;
 		private PropertyInfo[] _properties = null;
 		protected EditModes _editMode = EditModes.EditModeAdd;
+		/// <summary>
+		/// The columns of a record class that reads its layout from the table schema (Init);
+		/// null for a class mapped by [DataField] properties.
+		/// </summary>
+		protected Fieldinfo[] _arrFields = null;
 
 		public enum EditModes
 		{
 			EditModeUpdate=1, 
 			EditModeAdd=2
 		};
+
+		/// <summary>
+		/// Where the choices of a lookup field come from.
+		/// </summary>
+		public enum DataSourceTypes
+		{
+			None,
+			Sql,
+			ResultSetByFunction
+		};
+
+		/// <summary>
+		/// One column of a schema-driven record and its current value.
+		/// </summary>
+		[Serializable]
+		public class Fieldinfo
+		{
+			public string Name { get; set; }
+			public Type DataType { get; set; }
+			public object Val { get; set; }
+			public bool IsIdentity { get; set; }
+			public bool IsPrimaryKey { get; set; }
+			public bool ReadOnly { get; set; }
+			public DataSourceTypes DataSourceType { get; set; }
+			public string DataSource { get; set; }
+			public string DataTextField { get; set; }
+			public string DataValueField { get; set; }
+		}
+
+		#region schema-driven fields
+		/// <summary>
+		/// Takes the columns, keys and table name from a table schema (Repository.GetTableSchema);
+		/// an identity column counts as a primary key.
+		/// </summary>
+		protected void Init(DataTable schema)
+		{
+			_tablenameWithDatabaseSchema = schema.TableName;
+			_arrFields = new Fieldinfo[schema.Columns.Count];
+			for (int i = 0; i < schema.Columns.Count; i++)
+			{
+				DataColumn col = schema.Columns[i];
+				Fieldinfo fi = new Fieldinfo();
+				fi.Name = col.ColumnName;
+				fi.DataType = col.DataType;
+				fi.IsIdentity = col.AutoIncrement;
+				fi.IsPrimaryKey = col.AutoIncrement || Array.IndexOf(schema.PrimaryKey, col) >= 0;
+				fi.ReadOnly = col.ReadOnly;
+				_arrFields[i] = fi;
+			}
+		}
+
+		/// <summary>
+		/// Index of the column in _arrFields (case-insensitive), -1 when there is none.
+		/// </summary>
+		public int FieldIndex(string columnName)
+		{
+			for (int i = 0; i < _arrFields.Length; i++)
+			{
+				if (string.Equals(_arrFields[i].Name, columnName, StringComparison.OrdinalIgnoreCase))
+					return i;
+			}
+			return -1;
+		}
+
+		private Fieldinfo Field(string columnName)
+		{
+			int i = FieldIndex(columnName);
+			if (i == -1)
+				throw new Exception("Table " + this.TablenameWithDatabaseSchema + " has no column '" + columnName + "' !");
+			return _arrFields[i];
+		}
+
+		public object GetVal(string columnName)
+		{
+			return Field(columnName).Val;
+		}
+
+		/// <summary>
+		/// Sets the value (DBNull is kept as null); a new value marks the column as changed.
+		/// </summary>
+		public void SetVal(string columnName, object value)
+		{
+			Fieldinfo fi = Field(columnName);
+			object val = fi.Val;
+			SetPropertyValue(fi.Name, ref val, Convert.IsDBNull(value) ? null : value);
+			fi.Val = val;
+		}
+
+		/// <summary>
+		/// "where [Key]=value" from the primary-key columns (or [DataField] properties).
+		/// </summary>
+		[Browsable(false)]
+		public string SqlWhere
+		{
+			get
+			{
+				StringBuilder sb = null;
+				if (_arrFields != null)
+				{
+					foreach (Fieldinfo fi in _arrFields)
+					{
+						if (!fi.IsPrimaryKey)
+							continue;
+						sb = (sb == null) ? new StringBuilder("where ") : sb.Append(" and ");
+						sb.Append("[" + fi.Name + "]=" + DaoBaseClass.SqlLiteral(fi.Val));
+					}
+				}
+				else
+				{
+					foreach (PropertyInfo pi in this.Properties)
+					{
+						DataFieldAttribute dfa = Reflection.GetDataFieldAttribute(pi);
+						if (dfa == null || !dfa.IsPrimaryKey)
+							continue;
+						sb = (sb == null) ? new StringBuilder("where ") : sb.Append(" and ");
+						sb.Append("[" + dfa.ColumnName + "]=" + DaoBaseClass.SqlLiteral(pi.GetValue(this, null)));
+					}
+				}
+				if (sb == null)
+					throw new Exception("Table " + this.TablenameWithDatabaseSchema + " contains not primary-key(s) !");
+				return sb.ToString();
+			}
+		}
+
+		/// <summary>
+		/// Adds "[Key]=@Key and ..." parameters of the primary-key columns to the command.
+		/// </summary>
+		private string SchemaKeyCondition(DatabaseHandler dbHandler)
+		{
+			StringBuilder sb = null;
+			foreach (Fieldinfo fi in _arrFields)
+			{
+				if (!fi.IsPrimaryKey)
+					continue;
+				sb = (sb == null) ? new StringBuilder(" where ") : sb.Append(" and ");
+				sb.Append("[" + fi.Name + "]=@" + fi.Name);
+				dbHandler.Command.Parameters.AddWithValue("@" + fi.Name, fi.Val ?? DBNull.Value);
+			}
+			if (sb == null)
+				throw new Exception("Table " + this.TablenameWithDatabaseSchema + " contains not primary-key(s) !");
+			return sb.ToString();
+		}
+
+		/// <summary>
+		/// Insert (every non-null, writable column; the identity comes back by SCOPE_IDENTITY) or
+		/// update (the changed columns, or all when ignoreChangeTracking) of a schema-driven record.
+		/// </summary>
+		private void WriteSchemaRecord(DatabaseHandler dbHandler, bool ignoreChangeTracking)
+		{
+			StringBuilder sql = null;
+			Fieldinfo identity = null;
+			if (this.EditMode == EditModes.EditModeAdd)
+			{
+				StringBuilder values = new StringBuilder();
+				foreach (Fieldinfo fi in _arrFields)
+				{
+					if (fi.IsIdentity)
+						identity = fi;
+					if (fi.IsIdentity || fi.ReadOnly || fi.Val == null)
+						continue;
+					sql = (sql == null) ? new StringBuilder("insert into " + this.TablenameWithDatabaseSchema + " (") : sql.Append(",");
+					sql.Append("[" + fi.Name + "]");
+					values.Append((values.Length == 0 ? "@" : ",@") + fi.Name);
+					dbHandler.Command.Parameters.AddWithValue("@" + fi.Name, fi.Val);
+				}
+				if (sql == null)
+					return;
+				sql.Append(") values (" + values + ")");
+				if (identity != null)
+				{
+					sql.Append(";select @newID = SCOPE_IDENTITY();");
+					SqlParameter p = new SqlParameter("@newID", SqlDbType.Int);
+					p.Direction = ParameterDirection.Output;
+					p.Value = DBNull.Value;
+					dbHandler.Command.Parameters.Add(p);
+				}
+			}
+			else
+			{
+				foreach (Fieldinfo fi in _arrFields)
+				{
+					if (fi.IsPrimaryKey || fi.ReadOnly || !(ignoreChangeTracking || this.ValueChanged(fi.Name)))
+						continue;
+					sql = (sql == null) ? new StringBuilder("update " + this.TablenameWithDatabaseSchema + " set ") : sql.Append(",");
+					sql.Append("[" + fi.Name + "]=@" + fi.Name);
+					dbHandler.Command.Parameters.AddWithValue("@" + fi.Name, fi.Val ?? DBNull.Value);
+				}
+				if (sql == null)
+					return;
+				sql.Append(SchemaKeyCondition(dbHandler));
+			}
+			dbHandler.ExecNonQuery(sql.ToString(), false, true);
+			if (identity != null)
+				identity.Val = dbHandler.Command.Parameters["@newID"].Value;
+			this.ResetChangedProperties();
+			this.EditMode = EditModes.EditModeUpdate;
+		}
+		#endregion
 
 		#region public properties
 		[Description("get/set EditMode")]
@@ -120,6 +323,8 @@ namespace RalraTro
 		{ 
 			get 
 			{ 
+				if (_arrFields != null)
+					return GetSqlSelect();
 				StringBuilder sb = null; 
 				foreach (PropertyInfo pi in this.Properties) 
 				{ 
@@ -154,7 +359,9 @@ namespace RalraTro
 				//-- Try to delete record
 				string sqlDel = "DELETE FROM " + this.TablenameWithDatabaseSchema; 
 				StringBuilder sqlWhere = null;
-				
+				if (_arrFields != null)
+					sqlWhere = new StringBuilder(SchemaKeyCondition(dbHandler));
+				else
 				//-- Read properties of class with their custom attributes
 				foreach (PropertyInfo pi in this.Properties) 
 				{
@@ -200,6 +407,16 @@ namespace RalraTro
 
 		public void LoadDataRow(System.Data.DataRow dr)
 		{
+			if (_arrFields != null)
+			{
+				foreach (Fieldinfo fi in _arrFields)
+				{
+					int idx = dr.Table.Columns.IndexOf(fi.Name);
+					if (idx != -1)
+						fi.Val = Convert.IsDBNull(dr[idx]) ? null : dr[idx];
+				}
+			}
+			else
 			//--Read properties of class with their custom attributes
 			foreach (PropertyInfo pi in this.Properties) 
 			{
@@ -283,6 +500,17 @@ namespace RalraTro
 				fieldnamePrefix = fieldnamePrefix + "."; 
 			}
 
+			//--columns of a schema-driven record
+			if (_arrFields != null)
+			{
+				foreach (Fieldinfo fi in _arrFields)
+				{
+					if (sb == null) 
+						sb = new StringBuilder("select "); 
+					sb.Append(fieldnamePrefix + "[" + fi.Name + "],"); 
+				}
+			}
+			else
 			//--read properties of class with attribute
 			foreach (PropertyInfo pi in this.Properties)
 			{
@@ -315,6 +543,11 @@ namespace RalraTro
 			{
 				//-- clear database command
 				dbHandler.ClearCommand(); 
+				if (_arrFields != null)
+				{
+					WriteSchemaRecord(dbHandler, ignoreChangeTracking);
+					return;
+				}
 
 				//-- Some contained attribut-vars will be needed, 
 				//-- so save them temporariliy

@@ -4,8 +4,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using RalraTro;
-using AException;
-using RalraTro.ATypeCode;
 
 #endregion
 

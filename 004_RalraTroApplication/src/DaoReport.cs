@@ -167,6 +167,8 @@ namespace RalraTro.Application
         [Browsable(false)]
         public string TranslatedText
         {
+            // The text comes from Translation (or Text); a value set here is not kept.
+            set { }
             get
             {
                 if (!LanguageID.HasValue || Translation == null)

@@ -176,6 +176,8 @@ namespace RalraTro.Application
         [Browsable(false)]
         public string TranslatedText
         {
+            // The text comes from Translation (or Text); a value set here is not kept.
+            set { }
             get
             {
                 // Without a language or a translation table the untranslated Text is shown, so a

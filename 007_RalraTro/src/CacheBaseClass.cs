@@ -4,7 +4,6 @@ using System.Data;
 using System.Reflection;
 
 using RalraTro.Utils;
-using RalraTro.Utils.DaoSupport;
 
 using RalraTro.Interfaces;
 

@@ -34,7 +34,7 @@ namespace RalraTro.Permission
                 Role instance = new Role();
                 instance.RoleID = id;
                 instance.LoadDataRow(this.GetRecord(instance.SqlSelect, instance.SqlWhere, true));
-                instance.EditMode = RecordHandler.EditModes.Edit;
+                instance.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return instance;
             }
             catch (Exception)

@@ -26,7 +26,7 @@ namespace RalraTro.Permission
                 User user = new User();
                 string where = "[UserID]=" + userID;
                 user.LoadDataRow(this.GetRecord(user.SqlSelect, where, true));
-                user.EditMode = RecordHandler.EditModes.Edit;
+                user.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return user;
             }
             catch (Exception)
@@ -123,7 +123,7 @@ namespace RalraTro.Permission
 
                 // Fill record with the processed data and return that record
                 user.LoadDataRow(dt.Rows[0]);
-                user.EditMode = RecordHandler.EditModes.Edit;
+                user.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return user;
             }
             catch (Exception)

@@ -1,5 +1,7 @@
-namespace RalraTro.Constants
+namespace RalraTro
 {
+    public static partial class Constants
+    {
     /// <summary>
     /// Values are lookup keys for user prompts, not the displayed text.
     /// </summary>
@@ -11,5 +13,6 @@ namespace RalraTro.Constants
     public static class Info
     {
         public const string TARGET_DOC_CREATED = "INFO_TARGET_DOC_CREATED";
+    }
     }
 }

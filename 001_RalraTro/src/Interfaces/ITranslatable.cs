@@ -9,5 +9,10 @@ namespace RalraTro.Interfaces
         /// Gets or sets translated text
         /// </summary>
         string TranslatedText { get; set; }
+
+        /// <summary>
+        /// Gets or sets the language TranslatedText is given in
+        /// </summary>
+        int? LanguageID { get; set; }
     }
 }

@@ -80,7 +80,7 @@ namespace RalraTro.Cache
 
         //#########################################################################
 
-        public string GetTranslatedText<T>(int? ID, int? languageID) where T : DaoBaseClass, ITranslatable, new()
+        public string GetTranslatedText<T>(int? ID, int? languageID) where T : DaoBaseClass, IColumnID, ITranslatable, new()
         {
             if (!ID.HasValue)
                 return string.Empty;

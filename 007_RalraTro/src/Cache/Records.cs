@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data;
 
 using RalraTro.Utils;
-using RalraTro.Utils.DaoSupport;
 
 
 namespace RalraTro.Cache

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RalraTro.Attributes;
-using RalraTro.DAO;
 using RalraTro.Interfaces;
 
 namespace RalraTro.Localization
@@ -102,6 +100,8 @@ namespace RalraTro.Localization
         [System.ComponentModel.Category("")]
         public string TranslatedText
         {
+            // The text comes from Translation (or Text); a value set here is not kept.
+            set { }
             get
             {
                 string translatedText;

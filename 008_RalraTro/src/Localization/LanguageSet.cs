@@ -30,7 +30,7 @@ namespace RalraTro.Localization
 				// Loads the single row matching the identifier into a fresh record.
 				cur.LoadDataRow(GetRecord(cur.SqlSelect,where,true));				
 				// Marked as edit so a later save writes back to that existing row.
-				cur.EditMode = RecordHandler.EditModes.EDIT;
+				cur.EditMode = RecordHandler.EditModes.EditModeUpdate;
 				return cur;
 			}
 			catch(Exception)
@@ -49,7 +49,7 @@ namespace RalraTro.Localization
 			DataTable data = Repository.GetLanguageTable(languageCode);
 			foreach(DataRow row in data.Rows)
 			{
-				result.Add((Language)(Utils.DataConversion.DataRow2Instance(row,typeof(Language))));
+				result.Add((Language)(Reflection.MapDataRow2InstanceByPropertName(row,typeof(Language))));
 			}
 			return result;
 		}

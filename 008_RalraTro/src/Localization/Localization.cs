@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using RalraTro;
 using RalraTro.Cache;
 using RalraTro.Interfaces;
-using RalraTro.AException;
 
 namespace RalraTro.Localization
 {
@@ -174,6 +173,8 @@ namespace RalraTro.Localization
 		[Category(""), Description("get")]
 		public string TranslatedText
 		{
+			// The text comes from Translation (or Text); a value set here is not kept.
+			set { }
 			get
 			{
 				string ret;
@@ -352,6 +353,8 @@ namespace RalraTro.Localization
 		[Category(""), Description("get")]
 		public string TranslatedText
 		{
+			// The text comes from Translation (or Text); a value set here is not kept.
+			set { }
 			get
 			{
 				string ret;

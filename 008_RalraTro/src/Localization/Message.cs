@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
 using RalraTro.Utils;
-using RalraTro.AException;
 
 namespace RalraTro.Localization
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RalraTro.Common;
-using RalraTro.DAO;
 
 namespace RalraTro.Localization
 {
@@ -136,7 +134,7 @@ namespace RalraTro.Localization
 
             if (tmpEx.GetType().Name == "AException")
             {
-                RalraTro.AException.AException aEx = tmpEx as RalraTro.AException.AException;
+                RalraTro.AException aEx = tmpEx as RalraTro.AException;
                 return GetMessage(aEx.MessageCode, languageID, aEx.Param1, aEx.Param2);
             }
             else
