@@ -7,6 +7,7 @@ namespace GartaVo.ORMapper
     using System.Drawing;
     using System.Windows.Forms;
     using GartaVo.Util;
+    using RalraTro.Utils;
     using Gui.Wizard;
     using GartaVo;
 
@@ -72,7 +73,8 @@ namespace GartaVo.ORMapper
                 using (_DataAccess = new DatabaseHandler(sb))
                 {
                     // GetSchema rows carry TABLE_SCHEMA and TABLE_NAME, which become the
-                    // "schema.name" node text.
+                    // "schema.name" node text. Coming back to this page lists them anew.
+                    tvwDbObject.Nodes.Clear();
                     PopulateTreeviewDbOject("Tables", _DataAccess.Connection.GetSchema("Tables"));
                     PopulateTreeviewDbOject("Views", _DataAccess.Connection.GetSchema("Views"));                    
                 }
