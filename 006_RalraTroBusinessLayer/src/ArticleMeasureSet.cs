@@ -92,7 +92,7 @@ namespace RalraTro.BusinessLayer
 
 			foreach (System.Data.DataRow dr in dt.Rows)
 			{
-				ArticleMeasure instance = (ArticleMeasure)DataConversion.DataRow2Instance(dr, typeof(ArticleMeasure));
+				ArticleMeasure instance = (ArticleMeasure)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(ArticleMeasure));
 				list.Add(instance);
 
 			}//foreach

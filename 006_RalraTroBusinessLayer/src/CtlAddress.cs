@@ -9,6 +9,6 @@ namespace RalraTro.BusinessLayer
     {
         public CtlAddress() { }
 
-        public CtlAddress(DatabaseHandler dbHandler) : base(dbHandler) { }
+        public CtlAddress(GartaVo.DatabaseHandler dbHandler) : base(dbHandler) { }
     }
 }

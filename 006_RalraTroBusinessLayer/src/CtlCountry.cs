@@ -14,7 +14,7 @@ namespace RalraTro.BusinessLayer
 
 
 
-        public CtlCountry(DatabaseHandler dbHandler) : base(dbHandler) { }
+        public CtlCountry(GartaVo.DatabaseHandler dbHandler) : base(dbHandler) { }
 
 
 

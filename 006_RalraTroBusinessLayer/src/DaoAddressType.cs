@@ -1,13 +1,14 @@
 using System.Data.SqlTypes;
 using System.Data;
 using RalraTro.Utils;
+using RalraTro.Interfaces;
 
 namespace RalraTro.BusinessLayer {
     /// <summary>
     /// Description for DaoAddressType.
     /// </summary>
     [DataTable("AddressType", SchemaName = "ralraTro")]
-    public class DaoAddressType : DaoBaseClass {
+    public class DaoAddressType : DaoBaseClass, ITranslatable, IColumnID {
         /// <summary>
         /// Default constructor.
         /// </summary>
@@ -51,6 +52,31 @@ namespace RalraTro.BusinessLayer {
             // fields set only MaxValue.
             set { SetPropertyValue("Text", ref this._text, value); }
             get { return this._text; }
+        }
+
+        private string _translation;
+        /// <summary>
+        /// A text set here wins; else the address type text in LanguageID, else Text.
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public string TranslatedText {
+            set { this._translation = value; }
+            get {
+                if (!string.IsNullOrEmpty(this._translation)) return this._translation;
+                if (this.LanguageID.HasValue) return RalraTro.Cache.Records.GetAddressTypeText(this.AddressTypeID, this.LanguageID.Value);
+                return this.Text;
+            }
+        }
+
+        [System.ComponentModel.Browsable(false)]
+        public int? LanguageID { get; set; }
+
+        /// <summary>
+        /// ID reads and writes AddressTypeID for IColumnID.
+        /// </summary>
+        public int ID {
+            set { this.AddressTypeID = value; }
+            get { return this.AddressTypeID; }
         }
         #endregion
     }

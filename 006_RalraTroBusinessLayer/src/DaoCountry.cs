@@ -12,8 +12,8 @@ namespace RalraTro.BusinessLayer
     /// Maps to the Localization.Country table; the DataMember properties are what gets serialized.
     /// </summary>
     [DataContract]
-    [DataTable("Country", SchemaName="Localization")]
-    public class DaoCountry : DaoBaseClass, ITranslatable, IColumnID, IConnectionString
+    [GartaVo.DataTable("Country", SchemaName="Localization")]
+    public class DaoCountry : GartaVo.DaoBaseClass, ITranslatable, IColumnID, IConnectionString
     {
         private int _countryID;
         private string _countryCode;

@@ -9,7 +9,7 @@ namespace RalraTro.BusinessLayer
     /// together with MandatorID it selects the numbering counter row in DaoDocID.
     /// </summary>
     [DataTableAttribute("DocType", SchemaName="ralraTro")]
-    public class DaoDocType : DaoBaseClass 
+    public class DaoDocType : DaoBaseClass, ITranslatable, IColumnID
     {
  
         private Int32 _docTypeID;
@@ -62,6 +62,50 @@ namespace RalraTro.BusinessLayer
   }
   set {
    if (this.SetPropertyValue("Sort", ref _sort, value)) {}
+  }
+ }
+	private String _targetDocTypes;
+ /// <summary>
+ /// The DocTypeIDs a document of this type can be turned into, comma separated (e.g. "3,4").
+ /// </summary>
+[DataFieldAttribute("TargetDocTypes", MaxValue=128)]
+[Category("")]
+[Description("get/set")]
+[Browsable(true)]
+ public String TargetDocTypes {
+  get {
+   return _targetDocTypes;
+  }
+  set {
+   if (this.SetPropertyValue("TargetDocTypes", ref _targetDocTypes, value)) {}
+  }
+ }
+	private String _translation;
+ /// <summary>
+ /// A text set here wins; else the text in LanguageID from the doc type lookup, else Text.
+ /// </summary>
+[Browsable(false)]
+ public String TranslatedText {
+  get {
+   if (!String.IsNullOrEmpty(_translation)) return _translation;
+   if (LanguageID.HasValue) return RalraTro.Cache.Records.GetDocTypeText(this.DocTypeID, LanguageID);
+   return this.Text;
+  }
+  set {
+   _translation = value;
+  }
+ }
+[Browsable(false)]
+ public Int32? LanguageID { get; set; }
+ /// <summary>
+ /// ID reads and writes DocTypeID for IColumnID.
+ /// </summary>
+ public Int32 ID {
+  get {
+   return this.DocTypeID;
+  }
+  set {
+   this.DocTypeID = value;
   }
  }
 	}

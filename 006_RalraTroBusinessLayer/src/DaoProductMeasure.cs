@@ -70,6 +70,9 @@ namespace RalraTro.BusinessLayer
 
         #region ITranslatable Members
 
+        [Browsable(false)]
+        public int? LanguageID { get; set; }
+
         /// <summary>
         /// ID is an alias for ProductMeasureID, so setting ID changes the primary key.
         /// </summary>

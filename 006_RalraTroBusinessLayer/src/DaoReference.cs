@@ -77,6 +77,8 @@ namespace RalraTro.BusinessLayer
   }
  }
 
+ public Int32? LanguageID { get; set; }
+
  /// <summary>
  /// ID reads and writes ReferenceID for IColumnID, so setting either changes both.
  /// </summary>

@@ -11,7 +11,7 @@ namespace RalraTro.BusinessLayer
 	/// Maps to ralraTro.ReferenceGroup. Rows are told apart by Name, for example TERMS_OF_DELIVERY.
 	/// </summary>
 	[DataTable("ReferenceGroup",SchemaName="ralraTro")]
-	public class DaoReferenceGroup: DaoBaseClass, ITranslatable
+	public class DaoReferenceGroup: DaoBaseClass, ITranslatable, IColumnID
 	{
 		/// <summary>
 		/// These values are compared against Name, so they must match the stored text exactly.
@@ -132,6 +132,16 @@ namespace RalraTro.BusinessLayer
 				// persisted.
 				_translation = value;
 			}
+		}
+		[System.ComponentModel.Browsable(false)]
+		public System.Nullable<Int32> LanguageID { get; set; }
+		/// <summary>
+		/// ID reads and writes ReferenceGroupID for IColumnID.
+		/// </summary>
+		public int ID
+		{
+			get { return ReferenceGroupID; }
+			set { ReferenceGroupID = value; }
 		}
 		#endregion
 

@@ -61,7 +61,7 @@ namespace RalraTro.BusinessLayer
             DataTable dt = Select(q, where, sort);
             foreach (DataRow dr in dt.Rows)
             {
-                Employee i = (Employee)DataConversion.DataRow2Instance(dr, typeof(Employee));
+                Employee i = (Employee)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(Employee));
                 lst.Add(i);
             }
             if (addEmptyInstance)

@@ -74,7 +74,7 @@ namespace RalraTro.BusinessLayer
 
             foreach (DataRow dr in dt.Rows)
             {
-                ReferenceGroup poco = (ReferenceGroup)DataConversion.DataRow2Instance(dr, typeof(ReferenceGroup));
+                ReferenceGroup poco = (ReferenceGroup)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(ReferenceGroup));
                 ret.Add(poco);
             }
             // The blank entry goes last, after the sorted rows, for example to serve as an empty

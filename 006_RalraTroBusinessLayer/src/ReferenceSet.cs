@@ -106,7 +106,7 @@ namespace RalraTro.BusinessLayer
 
 			foreach (System.Data.DataRow dr in dt.Rows)
 			{
-				Reference instance = (Reference)DataConversion.DataRow2Instance(dr, typeof(Reference));
+				Reference instance = (Reference)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(Reference));
 				list.Add(instance);
 
 			}//foreach

@@ -32,7 +32,7 @@ namespace RalraTro.BusinessLayer {
 			// otherwise the comma-separated IDs are parsed, e.g. "3,7" gives {3, 7}.
 			DaoDocType ent = DataTableCache.Instance.GetInstanceList<DaoDocType>().Find(delegate(DaoDocType item) { return item.DocTypeID == docTypeID; });
 			if (ent == null || ent.TargetDocTypes == string.Empty) return new int[0];
-			else return DataConversion.CString2IntArray(ent.TargetDocTypes, ',');
+			else return GartaVo.Util.DataConversion.CString2IntArray(ent.TargetDocTypes, new char[] { ',' });
 		}
 	}
 }

@@ -6,13 +6,13 @@ using GartaVo.Interface;
 namespace RalraTro
 {
     [Serializable()]
-    public abstract class CtlRalraTroBaseClass : CtlBaseClass
+    public abstract class CtlRalraTroBaseClass : GartaVo.CtlBaseClass
     {
         /// <summary>
         /// Defaults to the "RalraTroConnectionString" connection; pass a DatabaseHandler to share
         /// one.
         /// </summary>
         public CtlRalraTroBaseClass() : base("RalraTroConnectionString") { }
-        public CtlRalraTroBaseClass(DatabaseHandler dbHandler) : base(dbHandler) { }
+        public CtlRalraTroBaseClass(GartaVo.DatabaseHandler dbHandler) : base(dbHandler) { }
     }
 }

@@ -8,12 +8,12 @@ namespace RalraTro
     /// <summary>
     /// Unlike the caching variant, DaoType does not need IColumnID here.
     /// </summary>
-    public abstract class CtlRalraTroBaseCrudClass<DaoType> : CtlBaseCrudClass<DaoType> where DaoType : DaoBaseClass, new()
+    public abstract class CtlRalraTroBaseCrudClass<DaoType> : CtlBaseCrudClass<DaoType> where DaoType : GartaVo.DaoBaseClass, new()
     {
         /// <summary>
         /// Binds to "RalraTroConnectionString" unless a DatabaseHandler is supplied.
         /// </summary>
         public CtlRalraTroBaseCrudClass() : base("RalraTroConnectionString") { }
-        public CtlRalraTroBaseCrudClass(DatabaseHandler dbHandler) : base(dbHandler) { }
+        public CtlRalraTroBaseCrudClass(GartaVo.DatabaseHandler dbHandler) : base(dbHandler) { }
     }
 }
