@@ -136,6 +136,17 @@ namespace RalraTro
         }
 
         /// <summary>
+        /// All rows of T's table, read through this cache's DatabaseHandler.
+        /// </summary>
+        protected List<T> GetFromDatabase<T>() where T : DaoBaseClass, new()
+        {
+            using (RalraTro.Cache.CtlCache ctl = new RalraTro.Cache.CtlCache(ref _dbHandler))
+            {
+                return ctl.GetInstanceList<T>();
+            }
+        }
+
+        /// <summary>
         /// The translation table is the DAO's table name with "Translation" appended, in the same
         /// database and schema; the type must carry a DataTableAttribute or p[0] throws.
         /// </summary>
