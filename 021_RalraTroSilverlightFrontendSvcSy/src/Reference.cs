@@ -374,4 +374,404 @@ namespace RalraTro.SilverlightFrontend.SvcSystem {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InputBase", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetMainMenuListInput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SaveMainMenuInput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteMainMenuInput))]
+    public class InputBase : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string SoapPasswordField;
+        
+        private string SoapUserField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SoapPassword {
+            get {
+                return this.SoapPasswordField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SoapPasswordField, value) != true)) {
+                    this.SoapPasswordField = value;
+                    this.RaisePropertyChanged("SoapPassword");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SoapUser {
+            get {
+                return this.SoapUserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SoapUserField, value) != true)) {
+                    this.SoapUserField = value;
+                    this.RaisePropertyChanged("SoapUser");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OutputBase", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetMainMenuListOutput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SaveMainMenuOutput))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteMainMenuOutput))]
+    public class OutputBase : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int ReturnCodeField;
+        
+        private string ReturnMessageField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ReturnCode {
+            get {
+                return this.ReturnCodeField;
+            }
+            set {
+                if ((this.ReturnCodeField.Equals(value) != true)) {
+                    this.ReturnCodeField = value;
+                    this.RaisePropertyChanged("ReturnCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReturnMessage {
+            get {
+                return this.ReturnMessageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ReturnMessageField, value) != true)) {
+                    this.ReturnMessageField = value;
+                    this.RaisePropertyChanged("ReturnMessage");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetMainMenuListInput", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web.ServiceTransferObject")]
+    public class GetMainMenuListInput : InputBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetMainMenuListOutput", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web.ServiceTransferObject")]
+    public class GetMainMenuListOutput : OutputBase {
+        
+        private System.Collections.ObjectModel.ObservableCollection<DaoMainMenu> DaoMainMenuField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<DaoMainMenu> DaoMainMenu {
+            get {
+                return this.DaoMainMenuField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DaoMainMenuField, value) != true)) {
+                    this.DaoMainMenuField = value;
+                    this.RaisePropertyChanged("DaoMainMenu");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveMainMenuInput", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web.ServiceTransferObject")]
+    public class SaveMainMenuInput : InputBase {
+        
+        private DaoMainMenu DaoMainMenuField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DaoMainMenu DaoMainMenu {
+            get {
+                return this.DaoMainMenuField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DaoMainMenuField, value) != true)) {
+                    this.DaoMainMenuField = value;
+                    this.RaisePropertyChanged("DaoMainMenu");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveMainMenuOutput", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web.ServiceTransferObject")]
+    public class SaveMainMenuOutput : OutputBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteMainMenuInput", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web.ServiceTransferObject")]
+    public class DeleteMainMenuInput : InputBase {
+        
+        private DaoMainMenu DaoMainMenuField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DaoMainMenu DaoMainMenu {
+            get {
+                return this.DaoMainMenuField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DaoMainMenuField, value) != true)) {
+                    this.DaoMainMenuField = value;
+                    this.RaisePropertyChanged("DaoMainMenu");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeleteMainMenuOutput", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.SilverlightFrontend.Web.ServiceTransferObject")]
+    public class DeleteMainMenuOutput : OutputBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DtoBaseClass", Namespace="http://schemas.datacontract.org/2004/07/RalraTro")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DaoBaseClass))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DaoMainMenu))]
+    public class DtoBaseClass : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DaoBaseClass", Namespace="http://schemas.datacontract.org/2004/07/RalraTro")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DaoMainMenu))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(EditModes))]
+    public class DaoBaseClass : DtoBaseClass {
+        
+        private System.Collections.ObjectModel.ObservableCollection<object> ChangedFieldsField;
+        
+        private EditModes EditModeField;
+        
+        private EditModes _editModeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<object> ChangedFields {
+            get {
+                return this.ChangedFieldsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ChangedFieldsField, value) != true)) {
+                    this.ChangedFieldsField = value;
+                    this.RaisePropertyChanged("ChangedFields");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EditModes EditMode {
+            get {
+                return this.EditModeField;
+            }
+            set {
+                if ((this.EditModeField.Equals(value) != true)) {
+                    this.EditModeField = value;
+                    this.RaisePropertyChanged("EditMode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EditModes _editMode {
+            get {
+                return this._editModeField;
+            }
+            set {
+                if ((this._editModeField.Equals(value) != true)) {
+                    this._editModeField = value;
+                    this.RaisePropertyChanged("_editMode");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DaoMainMenu", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.UI.Web.BusinessLayer")]
+    public class DaoMainMenu : DaoBaseClass {
+        
+        private int MainMenuIDField;
+        
+        private string NameField;
+        
+        private string NavigateUrlField;
+        
+        private System.Nullable<int> ParentMenuIDField;
+        
+        private System.Nullable<int> SortField;
+        
+        private string TextField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int MainMenuID {
+            get {
+                return this.MainMenuIDField;
+            }
+            set {
+                if ((this.MainMenuIDField.Equals(value) != true)) {
+                    this.MainMenuIDField = value;
+                    this.RaisePropertyChanged("MainMenuID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NavigateUrl {
+            get {
+                return this.NavigateUrlField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NavigateUrlField, value) != true)) {
+                    this.NavigateUrlField = value;
+                    this.RaisePropertyChanged("NavigateUrl");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> ParentMenuID {
+            get {
+                return this.ParentMenuIDField;
+            }
+            set {
+                if ((this.ParentMenuIDField.Equals(value) != true)) {
+                    this.ParentMenuIDField = value;
+                    this.RaisePropertyChanged("ParentMenuID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Sort {
+            get {
+                return this.SortField;
+            }
+            set {
+                if ((this.SortField.Equals(value) != true)) {
+                    this.SortField = value;
+                    this.RaisePropertyChanged("Sort");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Text {
+            get {
+                return this.TextField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TextField, value) != true)) {
+                    this.TextField = value;
+                    this.RaisePropertyChanged("Text");
+                }
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetMainMenuListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetMainMenuListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GetMainMenuListOutput Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((GetMainMenuListOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class SaveMainMenuCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SaveMainMenuCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public SaveMainMenuOutput Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((SaveMainMenuOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class DeleteMainMenuCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public DeleteMainMenuCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DeleteMainMenuOutput Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((DeleteMainMenuOutput)(this.results[0]));
+            }
+        }
+    }
 }

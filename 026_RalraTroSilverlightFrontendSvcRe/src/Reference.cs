@@ -362,4 +362,42 @@ namespace RalraTro.SilverlightFrontend.SvcReference {
         
         GetReferenceListOutput EndGetReferenceList(System.IAsyncResult result);
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetReferenceGroupListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetReferenceGroupListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GetReferenceGroupListOutput Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((GetReferenceGroupListOutput)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetReferenceListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetReferenceListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GetReferenceListOutput Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((GetReferenceListOutput)(this.results[0]));
+            }
+        }
+    }
 }
