@@ -52,6 +52,18 @@ namespace RalraTro
 				return null;
 		}
 
+		//returns DataSourceAttribute of the PropertyInfo (null if not found)
+		public static DataSourceAttribute GetDataSourceAttribute(PropertyInfo pi)
+		{
+			return (DataSourceAttribute)Attribute.GetCustomAttribute(pi, typeof(DataSourceAttribute), true);
+		}
+
+		//returns InvokeTableMethodAttribute of the PropertyInfo (null if not found)
+		public static InvokeTableMethodAttribute GetInvokeTableMethodAttribute(PropertyInfo pi)
+		{
+			return (InvokeTableMethodAttribute)Attribute.GetCustomAttribute(pi, typeof(InvokeTableMethodAttribute), true);
+		}
+
 		public static string GetMappingField(PropertyInfo pi)
 		{
 			DataFieldAttribute dfa = Reflection.GetDataFieldAttribute(pi);
@@ -59,6 +71,12 @@ namespace RalraTro
 				return pi.Name;
 			else
 				return dfa.ColumnName;
+		}
+
+		[Description("get the select statement of a data transfer object's [DataField] columns")]
+		public static string GetSqlSelect<T>() where T : DtoBaseClass, new()
+		{
+			return new T().GetSqlSelect();
 		}
 
 		[Description("get Tablename including schema of Recordobjects (i.g. [dbo].[Adress]")]

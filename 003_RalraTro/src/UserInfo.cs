@@ -54,7 +54,12 @@ namespace RalraTro
         public Boolean IsAuthenticated
         {
             get { return _isAuthenticated; }
-            set { _isAuthenticated = value; }
+            set
+            {
+                _isAuthenticated = value;
+                if (ValueChanged != null)
+                    ValueChanged(this, new EventArgs());
+            }
         }
 
         public Boolean IsProgramAdmin
@@ -88,6 +93,8 @@ namespace RalraTro
         {
             get { return _userID; }
         }
+
+        public event EventHandler ValueChanged;
 
         public Boolean IsAllowed(String ruleName)
         {

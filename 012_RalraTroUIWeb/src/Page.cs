@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using RalraTro.UI.Web.Controls;
-using ATypeCode = RalraTro.Utils.Enums.TypeCode;
+using ATypeCode = RalraTro.ATypeCodes.ATypeCode;
 
 namespace RalraTro.UI.Web
 
@@ -34,7 +34,7 @@ namespace RalraTro.UI.Web
             }
         }
 
-        public new void Dispose()
+        public override void Dispose()
         {
             try
             {
@@ -60,15 +60,17 @@ namespace RalraTro.UI.Web
                     // With no session entry a new UserInfo is built, and it is not put into the
                     // session here.
                     if (Session["UserInfo"] == null)
-                        _userInfo = new UserInfo(new Permission.DaoUserDetail());
+                        _userInfo = new UserInfo(new Permission.DtoUserDetail());
                     else
                         _userInfo = (UserInfo)Session["UserInfo"];
+                    _userInfo.ValueChanged += new System.EventHandler(UserInfo_ValueChanged);
                 }
                 return _userInfo;
             }
             set
             {
                 _userInfo = value;
+                UserInfo_ValueChanged(this, EventArgs.Empty);
             }
         }
 
@@ -91,6 +93,7 @@ namespace RalraTro.UI.Web
             set
             {
                 _appInfo = value;
+                AppInfo_ValueChanged(this, EventArgs.Empty);
             }
         }
         protected override void OnPreInit(EventArgs e)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Reflection;
-using ATypeCode = RalraTro.Utils.Enums.TypeCode;
+using ATypeCode = RalraTro.ATypeCodes.ATypeCode;
 using RalraTro.UI.Web.Controls;
 using RalraTro.Utils;
 

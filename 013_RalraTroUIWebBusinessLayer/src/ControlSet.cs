@@ -27,7 +27,7 @@ namespace RalraTro.UI.Web.BusinessLayer {
                 // GetInstance().
                 if (controlID >= 0) {
                     result.LoadRecord(ref _dbHandler, "[ControlID]=" + controlID.ToString(), false);
-                    result.EditMode = RecordHandler.EditModes.Update;
+                    result.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 }
                 return result;
             } catch (Exception) {

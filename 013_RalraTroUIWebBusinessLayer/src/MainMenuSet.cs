@@ -38,7 +38,7 @@ namespace RalraTro.UI.Web.BusinessLayer {
             try {
                 var results = new MainMenu();
                 results.LoadRecord(ref _dbHandler, "[MainMenuID]=" + mainMenuID.ToString(), false);
-                results.EditMode = RecordHandler.EditModes.Update;
+                results.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return results;
             } catch (Exception) {
                 if (ignoreException) return null;

@@ -16,7 +16,7 @@ namespace RalraTro.UI.Web.BusinessLayer {
                 PageControl result = new PageControl();
                 string where = "[PageID]=" + pageID.ToString() + " and [ControlID]=" + controlID.ToString();
                 result.LoadDataRow(GetRecord(result.SqlSelect, where, true));
-                result.EditMode = RecordHandler.EditModes.Update;
+                result.EditMode = RecordHandler.EditModes.EditModeUpdate;
                 return result;
             } catch (Exception) {
                 if (ignoreException) return null;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 
 using RalraTro.BusinessLayer;
-using RalraTro.Controls;
 
 using RalraTro.Utils;
 using RalraTro.UI.Web.Controls;
@@ -13,6 +12,7 @@ using System.ComponentModel;
 
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using GartaVo.UI.Web.Control;
 using System.Web.UI.HtmlControls;
 
 namespace RalraTro.UI.Web.Controls
@@ -238,8 +238,8 @@ namespace RalraTro.UI.Web.Controls
             gvwResults.RowDataBound += new GridViewRowEventHandler(gvwResults_RowDataBound);
             pnlSearch.Controls.Add(gvwResults);
 
-            Controls.Add(lbtShow);
-            Controls.Add(pnlSearch);
+            uplSearch.ContentTemplateContainer.Controls.Add(lbtShow);
+            uplSearch.ContentTemplateContainer.Controls.Add(pnlSearch);
             Controls.Add(uplSearch);
 
         }
@@ -296,12 +296,11 @@ namespace RalraTro.UI.Web.Controls
         /// </summary>
         protected void gvwResults_RowCommand(object sender, GridViewCommandEventArgs e)
         {
-            int empid = Convert.ToInt32(e.CommandArgument);    // Referenced Primary Key
-
             switch (e.CommandName)
             {
                 case "DeleteRecord":
                     {
+                        int empid = Convert.ToInt32(e.CommandArgument);    // Referenced Primary Key
                         ToggleVisibility();
                         OnEmployeeSelected(empid, true);
                         break;

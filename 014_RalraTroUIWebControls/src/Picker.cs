@@ -4,6 +4,7 @@ using System.Collections;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using GartaVo.UI.Web.Control;
 using System.Web.UI.HtmlControls;
 
 namespace RalraTro.UI.Web.Controls
@@ -254,8 +255,8 @@ namespace RalraTro.UI.Web.Controls
       pnlSearch.Controls.Add(gvwResults);
 
       // Assamble up the parts
-      this.Controls.Add(lbtShow);
-      this.Controls.Add(pnlSearch);
+      uplSearch.ContentTemplateContainer.Controls.Add(lbtShow);
+      uplSearch.ContentTemplateContainer.Controls.Add(pnlSearch);
       this.Controls.Add(uplSearch);
     }
 
@@ -338,9 +339,8 @@ namespace RalraTro.UI.Web.Controls
     /// <param name="e">Contains the clicked row</param>
     protected void gvwResults_SelectedIndexChanging(object sender, GridViewSelectEventArgs e)
     {
-      // The cast requires the ArticleID column to come back as a string; any other column type
-      // throws InvalidCastException here.
-      string strPrimVal = (string)gvwResults.DataKeys[e.NewSelectedIndex][0];
+      // The key is handed on as text, whatever the type of the ArticleID column.
+      string strPrimVal = Convert.ToString(gvwResults.DataKeys[e.NewSelectedIndex][0]);
 
       // Cancelling keeps the grid from marking the row as selected. A pick only closes the panel
       // and raises ArticleSelected.

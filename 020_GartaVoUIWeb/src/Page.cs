@@ -39,7 +39,7 @@ namespace GartaVo.UI.Web
       try
       {                        
         // The session is written back only when the cached object was loaded and flagged as
-        // changed. Assigning through the UserInfo setter does not set the flag.
+        // changed, as assigning through the UserInfo setter does.
         if (_userInfo != null && _userInfoChanged)
           Session["UserInfo"] = _userInfo;
         base.Dispose();
@@ -70,19 +70,20 @@ namespace GartaVo.UI.Web
       set
       {
         _userInfo = value;
+        UserInfo_ValueChanged(this, EventArgs.Empty);
       }
     }
     
     protected override void OnPreInit(EventArgs e)
     {
       // The theme must be set in PreInit, because ASP.NET rejects theme changes after this stage.
-      Theme = GartaVo.Util.Config.GetAppSetting("Theme", "GartaVo", false);      
+      Theme = RalraTro.Utils.Config.GetAppSetting("Theme", "GartaVo", false);      
       base.OnPreInit(e);
     }
 
     private void UserInfo_ValueChanged(object sender, EventArgs e)
     {
-      // This is the only place that sets the dirty flag checked in Dispose.
+      // Sets the dirty flag checked in Dispose.
       _userInfoChanged = true;
     }
   }

@@ -449,6 +449,36 @@ namespace RalraTro.Utils
 
 
 		/// <summary>
+		/// Converts a system type (also Nullable&lt;T&gt;) into the ATypeCode of the record handlers
+		/// </summary>
+		/// <param name="type"></param>
+		/// <returns></returns>
+		public static ATypeCodes.ATypeCode CSystem2AType(Type type)
+		{
+			Type underlying = Nullable.GetUnderlyingType(type);
+			bool nullable = underlying != null;
+			ATypeCodes.ATypeCode code;
+			switch (Type.GetTypeCode(underlying ?? type))
+			{
+				case System.TypeCode.Boolean: code = ATypeCodes.ATypeCode.TypeBoolean; break;
+				case System.TypeCode.Int16: code = ATypeCodes.ATypeCode.TypeInt16; break;
+				case System.TypeCode.UInt16: code = ATypeCodes.ATypeCode.TypeUInt16; break;
+				case System.TypeCode.Int32: code = ATypeCodes.ATypeCode.TypeInt32; break;
+				case System.TypeCode.UInt32: code = ATypeCodes.ATypeCode.TypeUInt32; break;
+				case System.TypeCode.Int64: code = ATypeCodes.ATypeCode.TypeInt64; break;
+				case System.TypeCode.Single: code = ATypeCodes.ATypeCode.TypeSingle; break;
+				case System.TypeCode.Double: code = ATypeCodes.ATypeCode.TypeDouble; break;
+				case System.TypeCode.Decimal: code = ATypeCodes.ATypeCode.TypeDecimal; break;
+				case System.TypeCode.DateTime: code = ATypeCodes.ATypeCode.TypeDateTime; break;
+				case System.TypeCode.String: return ATypeCodes.ATypeCode.TypeString;
+				default: return ATypeCodes.ATypeCode.TypeObject;
+			}
+			// Each nullable code is its base code plus 100.
+			return nullable ? (ATypeCodes.ATypeCode)((uint)code + 100) : code;
+		}
+
+
+		/// <summary>
 		/// 
 		/// </summary>
 		private static string SysDecimalSign

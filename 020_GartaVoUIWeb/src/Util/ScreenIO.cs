@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Collections;
 using GartaVo.Util;
 using GartaVo.UI.Web.Control;
-using GartaVo.Enum;
 using System.Collections.Generic;
 
 
@@ -37,7 +36,7 @@ namespace GartaVo.UI.Web.Util
             ATextBox textBox = (ATextBox)container;
             if (!string.IsNullOrEmpty(textBox.PropertyName))
             {
-              PropertyInfo propInfo = Reflection.GetPropertyInfo(instance.GetType(), textBox.PropertyName, ignoreException);
+              PropertyInfo propInfo = Reflection.GetPropertyInfo(instance.GetType(), textBox.PropertyName, !ignoreException);
               // With ignoreException, an unknown property leaves the field unchanged.
               if (propInfo != null)
                 textBox.Text =Convert.ToString(propInfo.GetValue(instance, null));
@@ -47,7 +46,7 @@ namespace GartaVo.UI.Web.Util
             ACheckBox checkBox = (ACheckBox)container;
             if (!string.IsNullOrEmpty(checkBox.PropertyName))
             {
-              PropertyInfo propInfo = Reflection.GetPropertyInfo(instance.GetType(), checkBox.PropertyName, ignoreException);
+              PropertyInfo propInfo = Reflection.GetPropertyInfo(instance.GetType(), checkBox.PropertyName, !ignoreException);
               if (propInfo != null)            
                 checkBox.Checked = DataConversion.CBoolean(propInfo.GetValue(instance, null));              
             }
@@ -56,7 +55,7 @@ namespace GartaVo.UI.Web.Util
             ADropDownList dropDownList = (ADropDownList)container;
             if (!string.IsNullOrEmpty(dropDownList.PropertyName))
             {
-              PropertyInfo propInfo = Reflection.GetPropertyInfo(instance.GetType(), dropDownList.PropertyName, ignoreException);
+              PropertyInfo propInfo = Reflection.GetPropertyInfo(instance.GetType(), dropDownList.PropertyName, !ignoreException);
               if (propInfo != null)
                 dropDownList.SelectedValue = Convert.ToString(propInfo.GetValue(instance, null));              
             }
@@ -79,8 +78,8 @@ namespace GartaVo.UI.Web.Util
       }
       else
       {
-        // Here the property lookup does not ignore errors. Any failure is rethrown as a plain
-        // Exception that carries only the message and the control type name.
+        // Here the property lookup throws when the property is missing. Any failure is rethrown as a
+        // plain Exception that carries only the message and the control type name.
         try
         {
           switch (container.GetType().Name)
@@ -89,7 +88,7 @@ namespace GartaVo.UI.Web.Util
               ATextBox textBox = (ATextBox)container;
               if (!string.IsNullOrEmpty(textBox.PropertyName))
               {
-                PropertyInfo pi = Reflection.GetPropertyInfo(instance.GetType(), textBox.PropertyName, false);
+                PropertyInfo pi = Reflection.GetPropertyInfo(instance.GetType(), textBox.PropertyName, true);
                 pi.SetValue(instance, DataConversion.CVal(textBox.Text, pi), null);
               }
               break;
@@ -97,7 +96,7 @@ namespace GartaVo.UI.Web.Util
               ACheckBox checkBox = (ACheckBox)container;
               if (!string.IsNullOrEmpty(checkBox.PropertyName))
               {
-                PropertyInfo pi = Reflection.GetPropertyInfo(instance.GetType(), checkBox.PropertyName, false);
+                PropertyInfo pi = Reflection.GetPropertyInfo(instance.GetType(), checkBox.PropertyName, true);
                 pi.SetValue(instance, checkBox.Checked, null);
               }
               break;
@@ -105,7 +104,7 @@ namespace GartaVo.UI.Web.Util
               ADropDownList dropDownList = (ADropDownList)container;
               if (!string.IsNullOrEmpty(dropDownList.PropertyName))
               {
-                PropertyInfo pi = Reflection.GetPropertyInfo(instance.GetType(), dropDownList.PropertyName, false);
+                PropertyInfo pi = Reflection.GetPropertyInfo(instance.GetType(), dropDownList.PropertyName, true);
                 // An empty selection stores null, so the target property must accept null.
                 if (string.IsNullOrEmpty(dropDownList.SelectedValue))
                   pi.SetValue(instance, null, null);
