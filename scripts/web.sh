@@ -36,7 +36,7 @@ start() {
   stop; sleep 1
   mkdir -p "$RUN"
   fillbin 012_RalraTroUIWeb RalraTro.UI.Web 012_RalraTroUIWeb/WebSite || return 1
-  fillbin 011_RalraTroSilverlightFrontendWeb RalraTro.SilverlightFrontend.Web 011_RalraTroSilverlightFrontendWeb/WebSite || return 1
+  fillbin 011_RalraTroSilverlightFrontendWeb RalraTro.SilverlightFrontend.Web 011_RalraTroSilverlightFrontendWeb/WebSite
   local apps="/:$ROOT/012_RalraTroUIWeb/WebSite"
   [ -d "$ROOT/011_RalraTroSilverlightFrontendWeb/WebSite" ] && apps="$apps,/services:$ROOT/011_RalraTroSilverlightFrontendWeb/WebSite"
   sed -e "s|@RUN@|$RUN|g" -e "s|@PORT@|$PORT|g" -e "s|@FCGIPORT@|$FCGIPORT|g" scripts/nginx.conf > "$RUN/nginx.conf"
