@@ -65,6 +65,7 @@ namespace GartaVo
         }
 
         [Browsable(false)]
+        [System.Xml.Serialization.XmlIgnore]
         [Description("get the extended property infos of all public properties")]
         public List<ExtendedPropertyInfo> ExtendedPropertyInfoList
         {

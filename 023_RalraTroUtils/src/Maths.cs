@@ -75,7 +75,7 @@ namespace RalraTro.Utils
 			// always use negative rebat value
 			float fRebat = NegateValue(rebat);
 
-			double dBasePrice = (100 * grossPrice) / (100 - fRebat);
+			double dBasePrice = (100 * grossPrice) / (100 + fRebat);
 			return RoundCommercial(dBasePrice, 2);
 		}
 

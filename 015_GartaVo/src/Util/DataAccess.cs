@@ -18,8 +18,8 @@ namespace GartaVo.Util
         {
             var fulltablename = string.Empty;
 
-            // Each empty or null part is skipped, so "db", "", "t" gives "[db].[t]" and "", "s",
-            // "t" gives "[s].[t]".
+            // Each empty or null part is skipped, so "db", "", "t" gives "[db]..[t]" (the default
+            // schema) and "", "s", "t" gives "[s].[t]".
             if (!string.IsNullOrEmpty(databaseName))
                 fulltablename = "[" + databaseName + "].";
 
