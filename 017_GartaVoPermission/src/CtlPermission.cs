@@ -35,10 +35,11 @@ namespace GartaVo.Permission
 		/// <param name="id">The Id.</param>
 		public void DeleteRole(int id)
 		{
-			// Passing false means no exception is thrown here when the ID is not found. The result
-			// goes straight to DeleteRole.
+			// Passing false means no exception is thrown here when the ID is not found; a missing
+			// ID deletes nothing.
 			DaoRole instance = this.GetRole(id, false);
-			DeleteRole(instance);
+			if (instance != null)
+				DeleteRole(instance);
 		}
 
 		/// <summary>
@@ -215,10 +216,11 @@ namespace GartaVo.Permission
 		/// <param name="id">The Id.</param>
 		public void DeleteRule(int id)
 		{
-			// Passing false means no exception is thrown here when the ID is not found. The result
-			// goes straight to DeleteRule.
+			// Passing false means no exception is thrown here when the ID is not found; a missing
+			// ID deletes nothing.
 			DaoRule instance = this.GetRule(id, false);
-			DeleteRule(instance);
+			if (instance != null)
+				DeleteRule(instance);
 		}
 
 		/// <summary>
@@ -287,7 +289,7 @@ namespace GartaVo.Permission
 		{
 			string query = new DaoRule().GetSqlSelect("Ru")
 				+ " inner join [Permission].[RoleRule] RoRu on RoRu.[RuleID]=Ru.[RuleID] and RoRu.[RoleID]=" + roleID;
-			DataTable tab = DataAccess.ExecReader(query);
+			DataTable tab = DataAccess.GetDataTable(query);
 			return GetInstanceList<DaoRule>(tab);
 		}
 
@@ -368,13 +370,13 @@ namespace GartaVo.Permission
 			string where = string.Empty;
 			switch (frontend)
 			{
-				case Enumeration.UserFrontend.Web:
+				case Enumeration.UserFrontend.ASP_NET:
 					where = " where " + prefix + "[MainMenuIDWeb]=" + mainMenuID;
 					break;
-				case Enumeration.UserFrontend.Silverlight:
+				case Enumeration.UserFrontend.SILVERLIGHT:
 					where = " where " + prefix +  "[MainMenuIDSilverlight]=" + mainMenuID;
 					break;
-				case Enumeration.UserFrontend.WinForms:
+				case Enumeration.UserFrontend.WINFORMS:
 					where = " where " + prefix + "[MainMenuIDWinForms]=" + mainMenuID;
 					break;
 			}
