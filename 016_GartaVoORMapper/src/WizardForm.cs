@@ -75,7 +75,8 @@ namespace GartaVo.ORMapper
                     // GetSchema rows carry TABLE_SCHEMA and TABLE_NAME, which become the
                     // "schema.name" node text. Coming back to this page lists them anew.
                     tvwDbObject.Nodes.Clear();
-                    PopulateTreeviewDbOject("Tables", _DataAccess.Connection.GetSchema("Tables"));
+                    // "Tables" lists views too unless restricted to base tables.
+                    PopulateTreeviewDbOject("Tables", _DataAccess.Connection.GetSchema("Tables", new string[] { null, null, null, "BASE TABLE" }));
                     PopulateTreeviewDbOject("Views", _DataAccess.Connection.GetSchema("Views"));                    
                 }
             }

@@ -23,21 +23,23 @@ namespace UDL.Editors
 
         public SqlClientEditor()
         {
-            txServer = AddTextBox("Server name:", 3);
+            txServer = AddTextBox("txServer", "Server name:", 3);
             optIntegratedSecurity = new RadioButton();
+            optIntegratedSecurity.Name = "optIntegratedSecurity";
             optIntegratedSecurity.Text = "Use Windows authentication";
             optIntegratedSecurity.Location = new Point(3, 30);
             optIntegratedSecurity.Width = 290;
             optSqlLogin = new RadioButton();
+            optSqlLogin.Name = "optSqlLogin";
             optSqlLogin.Text = "Use SQL Server authentication";
             optSqlLogin.Location = new Point(3, 54);
             optSqlLogin.Width = 290;
             Controls.Add(optIntegratedSecurity);
             Controls.Add(optSqlLogin);
-            txUserID = AddTextBox("User name:", 80);
-            txPassword = AddTextBox("Password:", 106);
+            txUserID = AddTextBox("txUserID", "User name:", 80);
+            txPassword = AddTextBox("txPassword", "Password:", 106);
             txPassword.PasswordChar = '*';
-            txInitialCatalog = AddTextBox("Database:", 140);
+            txInitialCatalog = AddTextBox("txInitialCatalog", "Database:", 140);
             Size = new Size(300, 170);
 
             txServer.TextChanged += (s, e) => _builder.DataSource = txServer.Text;
@@ -51,13 +53,14 @@ namespace UDL.Editors
             txInitialCatalog.TextChanged += (s, e) => _builder.InitialCatalog = txInitialCatalog.Text;
         }
 
-        private TextBox AddTextBox(string caption, int top)
+        private TextBox AddTextBox(string name, string caption, int top)
         {
             Label label = new Label();
             label.Text = caption;
             label.Location = new Point(3, top + 3);
             label.Size = new Size(94, 20);
             TextBox text = new TextBox();
+            text.Name = name;
             text.Location = new Point(100, top);
             text.Width = 194;
             Controls.Add(label);
