@@ -1,0 +1,39 @@
+#!/usr/bin/env bash
+# Starts/stops the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:$RALRATRO_DB_PORT (14330),
+# loaded with database/RalraTro.sql (the data is made anew at each start).
+# Usage: scripts/db.sh start|stop|restart   (builds the stand-in first when needed)
+set -u
+cd "$(dirname "$0")/.."
+PORT=${RALRATRO_DB_PORT:-14330}
+RUN=${RALRATRO_DB_RUN:-/tmp/ralratro-db}
+mkdir -p "$RUN"
+
+stop() {
+  if [ -f "$RUN/db.pid" ]; then
+    kill "$(cat "$RUN/db.pid")" 2>/dev/null
+    for _ in $(seq 50); do kill -0 "$(cat "$RUN/db.pid")" 2>/dev/null || break; sleep 0.1; done
+    rm -f "$RUN/db.pid"
+  fi
+}
+
+start() {
+  dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q >"$RUN/build.log" 2>&1 || { cat "$RUN/build.log" >&2; return 1; }
+  local dll
+  dll=$(dotnet msbuild stubs/SqlServer/SqlServer.csproj -nologo -getProperty:TargetPath)
+  nohup dotnet "$dll" "$PORT" database/RalraTro.sql >"$RUN/db.log" 2>&1 &
+  echo $! >"$RUN/db.pid"
+  for _ in $(seq 300); do
+    if (exec 3<>"/dev/tcp/127.0.0.1/$PORT") 2>/dev/null; then echo "database stand-in on 127.0.0.1:$PORT (pid $(cat "$RUN/db.pid"))"; return 0; fi
+    kill -0 "$(cat "$RUN/db.pid")" 2>/dev/null || break
+    sleep 0.1
+  done
+  echo "db.sh: the stand-in did not start:" >&2; cat "$RUN/db.log" >&2
+  return 1
+}
+
+case "${1:-}" in
+  start) stop; start ;;
+  stop) stop ;;
+  restart) stop; start ;;
+  *) echo "usage: $0 start|stop|restart" >&2; exit 2 ;;
+esac
