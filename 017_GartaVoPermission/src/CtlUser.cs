@@ -37,15 +37,15 @@ namespace GartaVo
 		}
 
 		/// <summary>
-		/// Gets the rules a user holds through the user's roles or directly; the denied ones only
-		/// with includeDenied.
+		/// Gets the rules a user holds through the user's roles or directly, the direct ones first.
+		/// A rule denied to the user is left out, unless includeDenied asks for its rows too.
 		/// </summary>
 		public List<DtoUserRule> GetRulesOfUser(int userID, bool includeDenied)
 		{
 			string query = "select [RuleID],[FromRole],[Denied] from [Permission].[viwUserRules] where [UserID]=@userID";
 			if (!includeDenied)
-				query += " and [Denied]=0";
-			return GetUserList<DtoUserRule>(query, userID);
+				query += " and [RuleID] not in (select [RuleID] from [Permission].[UserRule] where [UserID]=@userID and [Denied]=1)";
+			return GetUserList<DtoUserRule>(query + " order by [FromRole]", userID);
 		}
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace GartaVo
 	public class DtoUserRule : DtoBaseClass
 	{
 		private int _ruleID;
-		private int _fromRole;
+		private bool _fromRole;
 		private bool _denied;
 
 		public DtoUserRule()
@@ -20,7 +20,7 @@ namespace GartaVo
 			set { _ruleID = value; }
 		}
 
-		public int FromRole
+		public bool FromRole
 		{
 			get { return _fromRole; }
 			set { _fromRole = value; }
