@@ -369,7 +369,35 @@ namespace RalraTro
             T instance = new T();
             DataTable dans = _dbHandler.ExecReader(instance.GetSqlSelect(), sqlWhere, sqlOrderBy);
 
-			return GetInstanceList<T>(dans, emptyInstancePosition);
+			List<T> list = GetInstanceList<T>(dans, emptyInstancePosition);
+            LoadTranslations(list);
+            return list;
+        }
+
+        /// <summary>
+        /// Fills the Translation (language ID to text) of translatable instances from the table's
+        /// Translation table ([key column], [LanguageID], [Text]) where the database has one.
+        /// </summary>
+        private void LoadTranslations<T>(List<T> list) where T: DaoBaseClass, new() {
+            PropertyInfo piTranslation = typeof(T).GetProperty("Translation", typeof(Dictionary<int, string>));
+            if(piTranslation==null || !typeof(RalraTro.Interfaces.ITranslatable).IsAssignableFrom(typeof(T))) return;
+            DataTableAttribute dta = (DataTableAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(DataTableAttribute));
+            if(Repository.GetInstance.GetTableSchema(dta.SchemaName, dta.TableName + "Translation")==null) return;
+
+            PropertyInfo piID = new T().Identity;
+            string sql = "select [" + Reflection.GetDataFieldAttribute(piID).ColumnName + "] as [ID],[LanguageID],[Text] from "
+                + Repository.ComposeFullTableName(dta.DatabaseName, dta.SchemaName, dta.TableName + "Translation");
+            Dictionary<int, Dictionary<int, string>> texts = new Dictionary<int, Dictionary<int, string>>();
+            foreach(DataRow dr in _dbHandler.ExecReader(sql).Rows) {
+                int id = Convert.ToInt32(dr["ID"]);
+                if(!texts.ContainsKey(id)) texts.Add(id, new Dictionary<int, string>());
+                texts[id][Convert.ToInt32(dr["LanguageID"])] = Convert.ToString(dr["Text"]);
+            }
+            foreach(T instance in list) {
+                Dictionary<int, string> translation;
+                if(texts.TryGetValue(Convert.ToInt32(piID.GetValue(instance, null)), out translation))
+                    piTranslation.SetValue(instance, translation, null);
+            }
         }
 
         ///<summary>Create and fill a list of data transfer objects from their table or view.</summary>
