@@ -136,19 +136,18 @@ namespace RalraTro.SilverlightFrontend.Web
         {
             ServiceTransferObject.GetAddressTypeListOutput output =
                 new ServiceTransferObject.GetAddressTypeListOutput();
-            try
+            using (CtlBusinessPartner ctlBusinessPartner = new CtlBusinessPartner())
             {
-                // The list comes from the shared DataTableCache, not a fresh database read, so no
-                // controller is created here.
-                output.DaoAddressType = DataTableCache.Instance.GetInstanceList<DaoAddressType>();
-                // Applies the requested language to the list just stored in the output, so the
-                // output holds the language-adjusted entries.
-                DaoUtils.SetLanguage<DaoAddressType>(output.DaoAddressType, input.LanguageID);
-            }
-            catch (Exception ex)
-            {
-                Util.AddExceptionToTransferInstance
-                    <ServiceTransferObject.GetAddressTypeListOutput>(ex, ref output);
+                try
+                {
+                    // The address types with their texts in the requested language.
+                    output.DaoAddressType = ctlBusinessPartner.GetAddressTypeList(Convert.ToInt32(input.LanguageID));
+                }
+                catch (Exception ex)
+                {
+                    Util.AddExceptionToTransferInstance
+                        <ServiceTransferObject.GetAddressTypeListOutput>(ex, ref output);
+                }
             }
             return output;
         }

@@ -1128,6 +1128,8 @@ namespace RalraTro.SilverlightFrontend.SvcBusinessPartner {
         
         private int IDField;
         
+        private System.Nullable<int> LanguageIDField;
+        
         private string TextField;
         
         private string TranslatedTextField;
@@ -1154,6 +1156,19 @@ namespace RalraTro.SilverlightFrontend.SvcBusinessPartner {
                 if ((this.IDField.Equals(value) != true)) {
                     this.IDField = value;
                     this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> LanguageID {
+            get {
+                return this.LanguageIDField;
+            }
+            set {
+                if ((this.LanguageIDField.Equals(value) != true)) {
+                    this.LanguageIDField = value;
+                    this.RaisePropertyChanged("LanguageID");
                 }
             }
         }

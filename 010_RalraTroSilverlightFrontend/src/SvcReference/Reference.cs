@@ -287,6 +287,8 @@ namespace RalraTro.SilverlightFrontend.SvcReference {
         
         private int IDField;
         
+        private System.Nullable<int> LanguageIDField;
+        
         private int ReferenceGroupIDField;
         
         private int ReferenceIDField;
@@ -306,6 +308,19 @@ namespace RalraTro.SilverlightFrontend.SvcReference {
                 if ((this.IDField.Equals(value) != true)) {
                     this.IDField = value;
                     this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> LanguageID {
+            get {
+                return this.LanguageIDField;
+            }
+            set {
+                if ((this.LanguageIDField.Equals(value) != true)) {
+                    this.LanguageIDField = value;
+                    this.RaisePropertyChanged("LanguageID");
                 }
             }
         }
@@ -383,6 +398,8 @@ namespace RalraTro.SilverlightFrontend.SvcReference {
         
         private int IDField;
         
+        private System.Nullable<int> LanguageIDField;
+        
         private string NameField;
         
         private int ReferenceGroupIDField;
@@ -402,6 +419,19 @@ namespace RalraTro.SilverlightFrontend.SvcReference {
                 if ((this.IDField.Equals(value) != true)) {
                     this.IDField = value;
                     this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> LanguageID {
+            get {
+                return this.LanguageIDField;
+            }
+            set {
+                if ((this.LanguageIDField.Equals(value) != true)) {
+                    this.LanguageIDField = value;
+                    this.RaisePropertyChanged("LanguageID");
                 }
             }
         }

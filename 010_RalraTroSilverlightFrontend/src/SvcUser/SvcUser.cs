@@ -156,7 +156,7 @@ namespace RalraTro.SilverlightFrontend.SvcUser {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="DtoUserDetail", Namespace="http://schemas.datacontract.org/2004/07/RalraTro")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DtoUserDetail", Namespace="http://schemas.datacontract.org/2004/07/RalraTro.Permission")]
     public class DtoUserDetail : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Nullable<int> EmployeeIDField;

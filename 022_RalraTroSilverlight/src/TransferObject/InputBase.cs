@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace RalraTro.Silverlight.TransferObject
+namespace RalraTro.SilverlightFrontend.Web
 {
     [DataContract()]
     public abstract class InputBase

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using RalraTro.UI.Web.BusinessLayer;
+
+namespace RalraTro.SilverlightFrontend.Web.ServiceTransferObject
+{
+    /// <summary>
+    /// Response to a delete; only the return code and message.
+    /// </summary>
+    [DataContract]
+    public class DeleteMainMenuOutput : OutputBase
+    {
+        public DeleteMainMenuOutput()
+        {
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System.Linq;
+using RalraTro.BusinessLayer;
+using RalraTro.SilverlightFrontend.SvcBusinessPartner;
+using Xunit;
+using DaoBusinessPartner = RalraTro.SilverlightFrontend.SvcBusinessPartner.DaoBusinessPartner;
+using DaoAddress = RalraTro.SilverlightFrontend.SvcBusinessPartner.DaoAddress;
+
+namespace Services.Tests
+{
+    /// <summary>Jobs 1 to 3: business partners, addresses and the partner list through SvcBusinessPartner.</summary>
+    public class BusinessPartnerServiceTests
+    {
+        private static DaoBusinessPartner GetPartner(SvcBusinessPartnerClient client, string businessPartnerID, out GetBusinessPartnerInstanceOutput output)
+        {
+            output = Proxy.Call<GetBusinessPartnerInstanceCompletedEventArgs>(h => client.GetBusinessPartnerInstanceCompleted += h,
+                () => client.GetBusinessPartnerInstanceAsync(new GetBusinessPartnerInstanceInput { BusinessPartnerID = businessPartnerID })).Result;
+            return output.DaoBusinessPartner;
+        }
+
+        private static void SavePartner(SvcBusinessPartnerClient client, DaoBusinessPartner partner)
+        {
+            SaveBusinessPartnerOutput output = Proxy.Call<SaveBusinessPartnerCompletedEventArgs>(h => client.SaveBusinessPartnerCompleted += h,
+                () => client.SaveBusinessPartnerAsync(new SaveBusinessPartnerInput { DaoBusinessPartner = partner })).Result;
+            Assert.Equal(0, output.ReturnCode);
+        }
+
+        private static DaoAddress GetAddress(SvcBusinessPartnerClient client, int addressID)
+        {
+            GetAddressInstanceOutput output = Proxy.Call<GetAddressInstanceCompletedEventArgs>(h => client.GetAddressInstanceCompleted += h,
+                () => client.GetAddressInstanceAsync(new GetAddressInstanceInput { AddressID = addressID })).Result;
+            Assert.Equal(0, output.ReturnCode);
+            return output.DaoAddress;
+        }
+
+        /// <summary>A partner with one address, written by the business layer.</summary>
+        private static RalraTro.BusinessLayer.DaoAddress LinkedAddress(string businessPartnerID)
+        {
+            CtlBusinessPartner ctl = new CtlBusinessPartner();
+            RalraTro.BusinessLayer.DaoBusinessPartner partner = ctl.GetNewInstance();
+            partner.BusinessPartnerID = businessPartnerID;
+            partner.Matchcode = "SERVICEPARTNER";
+            ctl.SaveInstance(partner);
+            RalraTro.BusinessLayer.DaoAddress address = ctl.GetNewAddressInstance();
+            address.Name1 = "Service Ltd";
+            address.City = "Springfield";
+            ctl.LinkAddress(businessPartnerID, address);
+            return address;
+        }
+
+        [Fact]
+        public void PartnerIsCreatedSavedAndReadBack()
+        {
+            SvcBusinessPartnerClient client = new SvcBusinessPartnerClient();
+            GetNewBusinessPartnerInstanceOutput created = Proxy.Call<GetNewBusinessPartnerInstanceCompletedEventArgs>(h => client.GetNewBusinessPartnerInstanceCompleted += h,
+                () => client.GetNewBusinessPartnerInstanceAsync(new GetNewBusinessPartnerInstanceInput())).Result;
+            Assert.Equal(0, created.ReturnCode);
+            DaoBusinessPartner partner = created.DaoBusinessPartner;
+            Assert.Equal(EditModes.EditModeAdd, partner.EditMode);
+            partner.BusinessPartnerID = Proxy.UniqueKey("SVC", 20);
+            partner.Matchcode = "NEW PARTNER";
+            partner.IsSupplier = true;
+            SavePartner(client, partner);
+
+            GetBusinessPartnerInstanceOutput output;
+            DaoBusinessPartner read = GetPartner(client, partner.BusinessPartnerID, out output);
+            Assert.Equal("NEW PARTNER", read.Matchcode);
+            Assert.True(read.IsSupplier);
+            Assert.Equal(EditModes.EditModeUpdate, read.EditMode);
+
+            // Saved again in update mode: the changed column is written to the same row.
+            read.Matchcode = "CHANGED PARTNER";
+            SavePartner(client, read);
+            Assert.Equal("CHANGED PARTNER", GetPartner(client, partner.BusinessPartnerID, out output).Matchcode);
+        }
+
+        [Fact]
+        public void MissingPartnerAnswersReturnCodeAndMessage()
+        {
+            GetBusinessPartnerInstanceOutput output;
+            DaoBusinessPartner read = GetPartner(new SvcBusinessPartnerClient(), Proxy.UniqueKey("NONE", 20), out output);
+            Assert.Null(read);
+            Assert.NotEqual(0, output.ReturnCode);
+            Assert.False(string.IsNullOrEmpty(output.ReturnMessage));
+            Assert.DoesNotContain("ERR_RECORD_NOT_FOUND", output.ReturnMessage);
+        }
+
+        [Fact]
+        public void AddressIsReadAndSaved()
+        {
+            SvcBusinessPartnerClient client = new SvcBusinessPartnerClient();
+            int addressID = LinkedAddress(Proxy.UniqueKey("SVA", 20)).AddressID;
+
+            DaoAddress address = GetAddress(client, addressID);
+            Assert.Equal("Springfield", address.City);
+            address.City = "Shelbyville";
+            SaveAddressOutput saved = Proxy.Call<SaveAddressCompletedEventArgs>(h => client.SaveAddressCompleted += h,
+                () => client.SaveAddressAsync(new SaveAddressInput { DaoAddress = address })).Result;
+            Assert.Equal(0, saved.ReturnCode);
+            Assert.Equal("Shelbyville", GetAddress(client, addressID).City);
+        }
+
+        [Fact]
+        public void AddressTypesComeInTheRequestedLanguage()
+        {
+            SvcBusinessPartnerClient client = new SvcBusinessPartnerClient();
+            GetAddressTypeListOutput first = Proxy.Call<GetAddressTypeListCompletedEventArgs>(h => client.GetAddressTypeListCompleted += h,
+                () => client.GetAddressTypeListAsync(new GetAddressTypeListInput { LanguageID = 1 })).Result;
+            GetAddressTypeListOutput second = Proxy.Call<GetAddressTypeListCompletedEventArgs>(h => client.GetAddressTypeListCompleted += h,
+                () => client.GetAddressTypeListAsync(new GetAddressTypeListInput { LanguageID = 2 })).Result;
+            Assert.Equal(0, first.ReturnCode);
+            Assert.NotEmpty(first.DaoAddressType);
+            Assert.Equal(RalraTro.Cache.Records.GetAddressTypeText(first.DaoAddressType[0].AddressTypeID, 2),
+                second.DaoAddressType.Single(t => t.AddressTypeID == first.DaoAddressType[0].AddressTypeID).Text);
+            Assert.NotEqual(first.DaoAddressType[0].Text, second.DaoAddressType[0].Text);
+        }
+
+        [Fact]
+        public void PartnerListHoldsEachPartnerWithItsAddress()
+        {
+            string businessPartnerID = Proxy.UniqueKey("SVL", 20);
+            int addressID = LinkedAddress(businessPartnerID).AddressID;
+            SvcBusinessPartnerClient client = new SvcBusinessPartnerClient();
+            GetBusinessPartnerListOutput output = Proxy.Call<GetBusinessPartnerListCompletedEventArgs>(h => client.GetBusinessPartnerListCompleted += h,
+                () => client.GetBusinessPartnerListAsync(new GetBusinessPartnerListInput())).Result;
+            Assert.Equal(0, output.ReturnCode);
+            RalraTro.SilverlightFrontend.SvcBusinessPartner.DtoBusinessPartnerList row = output.DtoBusinessPartnerList.Single(r => r.BusinessPartnerID == businessPartnerID);
+            Assert.Equal(addressID, row.AddressID);
+            Assert.Equal("Springfield", row.City);
+        }
+    }
+}

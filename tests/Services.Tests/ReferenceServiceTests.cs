@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using System.Threading;
+using RalraTro.SilverlightFrontend;
+using RalraTro.SilverlightFrontend.SvcReference;
+using Xunit;
+
+namespace Services.Tests
+{
+    /// <summary>Job 4: reference groups and references through SvcReference, and the client's Repository.</summary>
+    public class ReferenceServiceTests
+    {
+        [Fact]
+        public void GroupsAndReferencesComeInTheRequestedLanguage()
+        {
+            SvcReferenceClient client = new SvcReferenceClient();
+            GetReferenceGroupListOutput groups = Proxy.Call<GetReferenceGroupListCompletedEventArgs>(h => client.GetReferenceGroupListCompleted += h,
+                () => client.GetReferenceGroupListAsync(new GetReferenceGroupListInput { LanguageID = 2 })).Result;
+            Assert.Equal(0, groups.ReturnCode);
+            DaoReferenceGroup termsOfPayment = groups.DaoReferenceGroup.Single(g => g.Name == "TERMS_OF_PAYMENT");
+            Assert.Equal(termsOfPayment.ReferenceGroupID, termsOfPayment.ID);
+            Assert.NotEqual(termsOfPayment.Text, termsOfPayment.TranslatedText);
+
+            GetReferenceListOutput references = Proxy.Call<GetReferenceListCompletedEventArgs>(h => client.GetReferenceListCompleted += h,
+                () => client.GetReferenceListAsync(new GetReferenceListInput { LanguageID = 2 })).Result;
+            Assert.Equal(0, references.ReturnCode);
+            Assert.Equal(groups.DaoReferenceGroup.Select(g => g.ReferenceGroupID).OrderBy(id => id),
+                references.DaoReference.Select(r => r.ReferenceGroupID).Distinct().OrderBy(id => id));
+            Assert.Contains(references.DaoReference, r => r.ReferenceGroupID == termsOfPayment.ID && r.TranslatedText != r.Text);
+        }
+
+        [Fact]
+        public void RepositoryLoadsTheTermsOfPayment()
+        {
+            Repository.Instance.LoadDatas();
+            // The two lists arrive asynchronously.
+            for (int i = 0; i < 120 && Repository.GetTermsOfPayment.Count == 0; i++)
+                Thread.Sleep(500);
+            Assert.NotEmpty(Repository.GetTermsOfPayment);
+            Assert.All(Repository.GetTermsOfPayment, r => Assert.Equal(Repository.GetReferenceGroupID("terms_of_payment"), r.ReferenceGroupID));
+        }
+    }
+}

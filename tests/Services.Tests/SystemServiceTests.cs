@@ -1,0 +1,45 @@
+using System.Linq;
+using RalraTro.SilverlightFrontend.SvcSystem;
+using Xunit;
+
+namespace Services.Tests
+{
+    /// <summary>Job 6: main menu administration through SvcSystem.</summary>
+    public class SystemServiceTests
+    {
+        private static DaoMainMenu Find(SvcSystemClient client, string name)
+        {
+            GetMainMenuListOutput output = Proxy.Call<GetMainMenuListCompletedEventArgs>(h => client.GetMainMenuListCompleted += h,
+                () => client.GetMainMenuListAsync(new GetMainMenuListInput())).Result;
+            Assert.Equal(0, output.ReturnCode);
+            return output.DaoMainMenu.SingleOrDefault(m => m.Name == name);
+        }
+
+        private static void Save(SvcSystemClient client, DaoMainMenu menu)
+        {
+            SaveMainMenuOutput output = Proxy.Call<SaveMainMenuCompletedEventArgs>(h => client.SaveMainMenuCompleted += h,
+                () => client.SaveMainMenuAsync(new SaveMainMenuInput { DaoMainMenu = menu })).Result;
+            Assert.Equal(0, output.ReturnCode);
+        }
+
+        [Fact]
+        public void MenuEntryIsInsertedUpdatedAndDeleted()
+        {
+            SvcSystemClient client = new SvcSystemClient();
+            string name = Proxy.UniqueKey("MENU", 20);
+            Save(client, new DaoMainMenu { Name = name, Text = "Entry", NavigateUrl = "~/Entry.aspx", Sort = 99 });
+
+            DaoMainMenu saved = Find(client, name);
+            Assert.Equal("Entry", saved.Text);
+            Assert.Equal(EditModes.EditModeUpdate, saved.EditMode);
+            saved.Text = "Changed entry";
+            Save(client, saved);
+            Assert.Equal("Changed entry", Find(client, name).Text);
+
+            DeleteMainMenuOutput deleted = Proxy.Call<DeleteMainMenuCompletedEventArgs>(h => client.DeleteMainMenuCompleted += h,
+                () => client.DeleteMainMenuAsync(new DeleteMainMenuInput { DaoMainMenu = saved })).Result;
+            Assert.Equal(0, deleted.ReturnCode);
+            Assert.Null(Find(client, name));
+        }
+    }
+}
