@@ -131,7 +131,9 @@ CREATE TABLE [Permission].[Rule] (
     [RuleGroupID] int NOT NULL DEFAULT 1,
     [RuleName] nvarchar(50) NOT NULL UNIQUE,
     [Description] nvarchar(255) NULL,
-    [MainMenuIDWeb] int NULL
+    [MainMenuIDWeb] int NULL,
+    [MainMenuIDSilverlight] int NULL,
+    [MainMenuIDWinForms] int NULL
 )
 GO
 CREATE TABLE [Permission].[UserRole] (
@@ -318,6 +320,24 @@ SELECT DoTy.[DocTypeID], DoTy.[Name], COALESCE(DoTyTr.[Text], DoTy.[Text]) AS [T
 FROM [ralraTro].[DocType] DoTy
 LEFT JOIN [ralraTro].[DocTypeTranslation] DoTyTr ON DoTyTr.[DocTypeID] = DoTy.[DocTypeID] AND DoTyTr.[LanguageID] = @languageID
 ORDER BY DoTy.[Sort], DoTy.[DocTypeID]
+GO
+
+-- ==== permission administration ====
+-- Groups of roles and rules (017 CtlPermission); [Role].[RoleGroupID] and [Rule].[RuleGroupID] point here.
+CREATE TABLE [Permission].[RoleGroup] (
+    [RoleGroupID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [RoleGroupName] nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE [Permission].[RuleGroup] (
+    [RuleGroupID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [RuleGroupName] nvarchar(50) NOT NULL
+)
+GO
+INSERT INTO [Permission].[RoleGroup] ([RoleGroupName]) VALUES (N'Administration');
+INSERT INTO [Permission].[RoleGroup] ([RoleGroupName]) VALUES (N'Users');
+INSERT INTO [Permission].[RuleGroup] ([RuleGroupName]) VALUES (N'Administration');
+INSERT INTO [Permission].[RuleGroup] ([RuleGroupName]) VALUES (N'Products');
 GO
 
 -- ==== business layer ====
