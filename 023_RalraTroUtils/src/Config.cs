@@ -41,7 +41,7 @@ namespace RalraTro.Utils
 		{
 			try
 			{
-                string s = ConfigurationManager.ConnectionStrings[keyname].ConnectionString;
+                string s = ConfigurationManager.ConnectionStrings[keyname]?.ConnectionString;
 				if (s == null)
 					throw new Exception("ConnectionString '" + keyname + "' is missing !");
 				return s;

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -154,6 +156,23 @@ namespace GartaVo.Tests
             Assert.Null(group.Sort);
             group.SetPropertyValue("NoSuchProperty", 1, false);
             Assert.Throws<Exception>(() => group.SetPropertyValue("NoSuchProperty", 1, true));
+        }
+
+        [Fact]
+        public void Validation_ReportsTheRulesWithTheErrorMessages()
+        {
+            var results = new List<ValidationResult>();
+            var empty = new DaoSetting();
+            Assert.False(Validator.TryValidateObject(empty, new ValidationContext(empty), results, true));
+            Assert.Contains("KeyName", results.Single().ErrorMessage);
+
+            results.Clear();
+            var tooLong = new DaoSetting { KeyName = new string('x', 129) };
+            Assert.False(Validator.TryValidateObject(tooLong, new ValidationContext(tooLong), results, true));
+            Assert.Contains("128", results.Single().ErrorMessage);
+
+            var valid = new DaoSetting { KeyName = "Theme" };
+            Assert.True(Validator.TryValidateObject(valid, new ValidationContext(valid), results = new List<ValidationResult>(), true));
         }
 
         [Fact]

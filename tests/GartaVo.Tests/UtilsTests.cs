@@ -94,6 +94,15 @@ namespace GartaVo.Tests
         }
 
         [Fact]
+        public void Config_MissingKeysGiveTheDefaultOrTellTheKey()
+        {
+            Assert.Equal("dflt", Config.GetAppSetting("NoSuchKey", "dflt", false));
+            Assert.Equal(string.Empty, Config.GetConnectionSetting("NoSuchKey", false));
+            var ex = Assert.Throws<Exception>(() => Config.GetConnectionSetting("NoSuchKey", true));
+            Assert.Contains("NoSuchKey", ex.Message);
+        }
+
+        [Fact]
         public void Files_AddBackslashOnlyWhenMissing()
         {
             Assert.Equal(@"c:\a\", Files.AddBackslashToPath(@"c:\a"));

@@ -8,7 +8,7 @@ namespace GartaVo.Util
         /// <summary>
         /// Sets TranslatedText and LanguageID of each item of the list, for languageID
         /// </summary>
-        public static void TranslateInstanceList<T>(List<T> list, int? languageID) where T : DtoBaseClass, ITranslatable, new()
+        public static void TranslateInstanceList<T>(List<T> list, int? languageID) where T : ITranslatable, new()
         {
             if (list == null || list.Count == 0)
                 return;
