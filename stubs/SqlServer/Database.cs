@@ -155,6 +155,7 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
     Rewriter NewRewriter(Context ctx)
     {
         var rw = new Rewriter(this);
+        rw.VarType = v => ctx.Vars.TryGetValue(v, out var x) ? x.Type : null;
         rw.SysVar = v => v switch
         {
             "@@ROWCOUNT" => ctx.RowCount.ToString(),

@@ -225,7 +225,8 @@ class Rewriter
     /// <summary>The SQLite name of a T-SQL object name chain (db.schema.name, schema.name, name).</summary>
     public string ObjectName(List<string> parts)
     {
-        if (parts.Count >= 3 && (parts[0] == "" || string.Equals(parts[0], _db.Name, StringComparison.OrdinalIgnoreCase))) parts = parts.GetRange(1, parts.Count - 1);
+        if (parts.Count >= 3 && (parts[0] == "" || string.Equals(parts[0], _db.Name, StringComparison.OrdinalIgnoreCase)) && (parts[1] == "" || _db.Schemas.Contains(parts[1])))
+            parts = parts.GetRange(1, parts.Count - 1);
         if (parts.Count >= 2 && parts[0] == "") parts = parts.GetRange(1, parts.Count - 1);
         if (parts.Count >= 2 && string.Equals(parts[0], "dbo", StringComparison.OrdinalIgnoreCase)) parts = parts.GetRange(1, parts.Count - 1);
         if (parts.Count >= 2 && _db.Schemas.Contains(parts[0])) parts = new List<string> { parts[0] + "." + parts[1] }.Concat(parts.Skip(2)).ToList();
@@ -279,6 +280,7 @@ class Rewriter
                         if (limits.Count > 0 && limits.Peek().depth == depth) Put(limits.Pop().limit);
                         depth--;
                     }
+                    if (k.S == "+" && (IsText(t, i - 1, from, to) || IsText(t, i + 1, from, to))) { Put("||"); continue; } // T-SQL string concatenation
                     if (k.S == "." && sb.Length > 0 && sb[^1] == ' ') sb.Length--;
                     if (sb.Length > 0 && sb[^1] == '.') sb.Append(k.S); else Put(k.S);
                     if (k.S == "!=" ) { }
@@ -352,6 +354,11 @@ class Rewriter
         while (limits.Count > 0) Put(limits.Pop().limit);
         return sb.ToString();
     }
+
+    bool IsText(List<Tok> t, int i, int from, int to) =>
+        i >= from && i < to && (t[i].K == TK.Str || (t[i].K == TK.Var && VarType?.Invoke(t[i].S) is string type && (type.Contains("char") || type.Contains("text"))));
+
+    public Func<string, string> VarType;
 
     void RecordCast(List<Tok> t, int i, int to)
     {

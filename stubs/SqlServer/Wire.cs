@@ -417,6 +417,7 @@ partial class Database
         }
         var cols = new List<ResultColumn>();
         var tables = new List<TableInfo>();
+        var items = SelectItems(t);
         for (int i = 0; i < n; i++)
         {
             var c = new ResultColumn { Name = r.GetName(i) };
@@ -434,8 +435,12 @@ partial class Database
             }
             else
             {
+                var item = items != null && i < items.Count ? items[i] : null;
                 if (rw.CastAliases.TryGetValue(c.Name, out var cast) || _viewCasts.TryGetValue(c.Name, out cast)) c.Type = WireType.FromSql(cast);
-                if (!IsPlainName(c.Name)) c.Name = "";
+                else if (item != null && item[0].K == TK.Var && (item.Count == 1 || (item.Count == 2 && item[1].IsName) || (item.Count == 3 && item[1].Is("AS")))
+                    && ctx.Vars.TryGetValue(item[0].S, out var v)) c.Type = WireType.FromSql(v.Type);
+                if (item != null && (item.Count == 1 ? !item[0].IsName : !(item[^1].IsName && (item[^2].Is("AS") || item[^2].IsName))) && !(item.Count == 3 && item[1].IsSym("."))) c.Name = "";
+                else if (!IsPlainName(c.Name)) c.Name = "";
             }
             if (c.Type == null) c.Type = Infer(rows, i);
             if (!c.Nullable) c.Type = c.Type.NotNull();
@@ -477,6 +482,29 @@ partial class Database
         }
         ctx.RowCount = rows.Count;
         w.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, 0x11, 0xC1, rows.Count);
+    }
+
+    /// <summary>The items of the outermost select list (null when it holds a *).</summary>
+    static List<List<Tok>> SelectItems(List<Tok> t)
+    {
+        int i = 1;
+        if (i < t.Count && (t[i].Is("DISTINCT") || t[i].Is("ALL"))) i++;
+        if (i < t.Count && t[i].Is("TOP")) { i++; if (t[i].IsSym("(")) { while (!t[i].IsSym(")")) i++; } i++; if (i < t.Count && t[i].Is("PERCENT")) i++; }
+        var items = new List<List<Tok>>();
+        var cur = new List<Tok>();
+        int depth = 0;
+        for (; i < t.Count; i++)
+        {
+            var k = t[i];
+            if (depth == 0 && (k.Is("FROM") || k.Is("WHERE") || k.Is("ORDER") || k.Is("GROUP") || k.Is("UNION") || k.Is("INTO") || k.IsSym(";"))) break;
+            if (k.IsSym("(")) depth++;
+            if (k.IsSym(")")) depth--;
+            if (depth == 0 && k.IsSym(",")) { items.Add(cur); cur = new List<Tok>(); continue; }
+            if (depth == 0 && k.IsSym("*")) return null;
+            cur.Add(k);
+        }
+        if (cur.Count > 0) items.Add(cur);
+        return items;
     }
 
     static bool IsPlainName(string name) => name.Length > 0 && name.All(ch => char.IsLetterOrDigit(ch) || ch == '_' || ch == '@' || ch == '#' || ch == '$' || ch == ' ' || ch == '.' || ch == '-')
