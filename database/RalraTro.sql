@@ -809,3 +809,95 @@ VALUES (N'P-0001', N'Sample product', N'SAMPLE', 1, 1, 10.0);
 INSERT INTO [ralraTro].[Person] ([Forename], [Surname], [CountryID], [LanguageID]) VALUES (N'Anna', N'Admin', 1, 1);
 INSERT INTO [ralraTro].[Employee] ([Shortcut], [PersonID]) VALUES (N'AAD', 1);
 GO
+
+-- ==== UI_Web ====
+-- Menus, pages, the controls on them and the controls' settings (RalraTro.UI.Web.BusinessLayer).
+CREATE SCHEMA [UI_Web]
+GO
+CREATE TABLE [UI_Web].[MainMenu] (
+  [MainMenuID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  [Name] nvarchar(50) NOT NULL,
+  [Text] nvarchar(100) NULL,
+  [ParentMenuID] int NULL,
+  [NavigateUrl] nvarchar(255) NULL,
+  [Sort] int NULL
+)
+GO
+CREATE TABLE [UI_Web].[MainMenuRole] (
+  [MainMenuID] int NOT NULL,
+  [RoleID] int NOT NULL,
+  PRIMARY KEY ([MainMenuID], [RoleID])
+)
+GO
+CREATE TABLE [UI_Web].[Page] (
+  [PageID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  [PageName] nvarchar(100) NOT NULL,
+  [SkinID] int NULL
+)
+GO
+CREATE TABLE [UI_Web].[Control] (
+  [ControlID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  [ControlPath] nvarchar(255) NULL,
+  [ControlName] nvarchar(100) NOT NULL,
+  [SettingsControlName] nvarchar(255) NULL
+)
+GO
+CREATE TABLE [UI_Web].[PageControl] (
+  [PageControlID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  [PageID] int NOT NULL,
+  [ControlID] int NOT NULL,
+  [PaneName] nvarchar(50) NULL
+)
+GO
+CREATE TABLE [UI_Web].[ControlSetting] (
+  [ControlSettingID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  [ControlID] int NOT NULL,
+  [KeyName] nvarchar(255) NOT NULL,
+  [DefaultValue] nvarchar(max) NULL
+)
+GO
+CREATE TABLE [UI_Web].[PageControlSetting] (
+  [PageControlSettingID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  [PageControlID] int NOT NULL,
+  [ControlSettingID] int NOT NULL,
+  [KeyValue] nvarchar(max) NULL
+)
+GO
+CREATE VIEW [UI_Web].[viwPageControl] AS
+  SELECT pc.[PageControlID], pc.[PageID], pc.[ControlID], pc.[PaneName],
+         c.[ControlPath], c.[ControlName], c.[SettingsControlName]
+  FROM [UI_Web].[PageControl] pc
+  INNER JOIN [UI_Web].[Control] c ON c.[ControlID] = pc.[ControlID]
+GO
+-- The menu entries the roles of @userID may see; all entries without a user.
+CREATE PROCEDURE [UI_Web].[uspGetMainMenu] @language nvarchar(4), @userID int = null AS
+  SELECT m.[MainMenuID], m.[Name], m.[Text], m.[ParentMenuID], m.[NavigateUrl], m.[Sort]
+  FROM [UI_Web].[MainMenu] m
+  WHERE @userID IS NULL
+     OR m.[MainMenuID] IN (SELECT mr.[MainMenuID] FROM [UI_Web].[MainMenuRole] mr
+                           INNER JOIN [Permission].[UserRole] ur ON ur.[RoleID] = mr.[RoleID]
+                           WHERE ur.[UserID] = @userID)
+  ORDER BY m.[ParentMenuID], m.[Sort]
+GO
+-- The settings of a control on a page; KeyValue falls back to the control's DefaultValue.
+CREATE PROCEDURE [UI_Web].[uspGetPageControlSetting] @pageID int, @controlID int, @keyName nvarchar(255) = null AS
+  SELECT pcs.[PageControlSettingID], pc.[PageControlID], cs.[ControlSettingID], cs.[KeyName],
+         ISNULL(pcs.[KeyValue], cs.[DefaultValue]) AS [KeyValue]
+  FROM [UI_Web].[PageControl] pc
+  INNER JOIN [UI_Web].[ControlSetting] cs ON cs.[ControlID] = pc.[ControlID]
+  LEFT JOIN [UI_Web].[PageControlSetting] pcs ON pcs.[PageControlID] = pc.[PageControlID] AND pcs.[ControlSettingID] = cs.[ControlSettingID]
+  WHERE pc.[PageID] = @pageID AND pc.[ControlID] = @controlID AND (@keyName IS NULL OR cs.[KeyName] = @keyName)
+GO
+-- Seed: a menu, the two pages of the web site and the example control with one setting.
+INSERT INTO [UI_Web].[MainMenu] ([Name], [Text], [ParentMenuID], [NavigateUrl], [Sort]) VALUES (N'System', N'System', NULL, NULL, 1);
+INSERT INTO [UI_Web].[MainMenu] ([Name], [Text], [ParentMenuID], [NavigateUrl], [Sort]) VALUES (N'Pickers', N'Pickers', 1, N'~/Default.aspx', 1);
+INSERT INTO [UI_Web].[MainMenu] ([Name], [Text], [ParentMenuID], [NavigateUrl], [Sort]) VALUES (N'Settings', N'Settings', 1, N'~/Setting.aspx', 2);
+INSERT INTO [UI_Web].[MainMenuRole] ([MainMenuID], [RoleID]) VALUES (1, 1);
+INSERT INTO [UI_Web].[MainMenuRole] ([MainMenuID], [RoleID]) VALUES (2, 1);
+INSERT INTO [UI_Web].[MainMenuRole] ([MainMenuID], [RoleID]) VALUES (3, 1);
+INSERT INTO [UI_Web].[Page] ([PageName], [SkinID]) VALUES (N'Default', 1);
+INSERT INTO [UI_Web].[Page] ([PageName], [SkinID]) VALUES (N'Setting', 1);
+INSERT INTO [UI_Web].[Control] ([ControlPath], [ControlName], [SettingsControlName]) VALUES (N'~/ApplicationSetting.ascx', N'ApplicationSetting', NULL);
+INSERT INTO [UI_Web].[PageControl] ([PageID], [ControlID], [PaneName]) VALUES (2, 1, N'ContentPane');
+INSERT INTO [UI_Web].[ControlSetting] ([ControlID], [KeyName], [DefaultValue]) VALUES (1, N'Title', N'Application setting')
+GO
