@@ -77,11 +77,14 @@ namespace RalraTro
             return fullTableName;
         }
         /// <summary>
-        /// With no schema the lookup key is just "[tableName]", which only matches schemas stored
-        /// under that exact key.
+        /// tableName is a full name as cached ("[dbo].[Item]") or a bare table name, which is
+        /// looked up as "[tableName]".
         /// </summary>
         public DataTable GetTableSchema(string tableName)
         {
+            int idx = SearchTableSchema(tableName);
+            if (idx != -1)
+                return _tableSchemas[idx];
             return GetTableSchema(null, tableName);
         }
         public DataTable GetTableSchema(string schemaName, string tableName)
