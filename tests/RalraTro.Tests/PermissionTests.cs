@@ -108,6 +108,20 @@ namespace RalraTro.Tests
         }
 
         [Fact]
+        public void LinkRoles2MainMenu_ReplacesTheRolesOfTheMenuEntry()
+        {
+            RoleSet set = new RoleSet();
+            int mainMenuID = new Random().Next(100000, int.MaxValue);
+            set.LinkRoles2MainMenu(mainMenuID, new List<RoleSelection> { new RoleSelection(1, "SystemAdmin", true) });
+            set.LinkRoles2MainMenu(mainMenuID, new List<RoleSelection> { new RoleSelection(1, "SystemAdmin", false), new RoleSelection(2, "ProgramAdmin", true) });
+
+            List<RoleSelection> allowed = set.GetRolesForMainMenu(mainMenuID, true);
+            Assert.Single(allowed);
+            Assert.Equal(2, allowed[0].RoleID);
+            Assert.False(set.GetRolesForMainMenu(mainMenuID, false).Find(r => r.RoleID == 1).Allowed);
+        }
+
+        [Fact]
         public void RoleSet_InsertsUpdatesAndDeletesARole()
         {
             RoleSet set = new RoleSet();
