@@ -8,12 +8,25 @@ PORT=${RALRATRO_DB_PORT:-14330}
 RUN=${RALRATRO_DB_RUN:-/tmp/ralratro-db}
 mkdir -p "$RUN"
 
-stop() {
-  if [ -f "$RUN/db.pid" ]; then
-    kill "$(cat "$RUN/db.pid")" 2>/dev/null
-    for _ in $(seq 50); do kill -0 "$(cat "$RUN/db.pid")" 2>/dev/null || break; sleep 0.1; done
-    rm -f "$RUN/db.pid"
+# The stand-in's pid: the pid file's, or the one listening on the port (started by another shell).
+standin_pid() {
+  local pid=""
+  [ -f "$RUN/db.pid" ] && kill -0 "$(cat "$RUN/db.pid")" 2>/dev/null && pid=$(cat "$RUN/db.pid")
+  if [ -z "$pid" ] && command -v ss >/dev/null; then
+    pid=$(ss -ltnpH "sport = :$PORT" 2>/dev/null | grep -o 'pid=[0-9]*' | head -1 | cut -d= -f2)
+    [ -n "$pid" ] && ! grep -q SqlServerStandIn "/proc/$pid/cmdline" 2>/dev/null && pid=""
   fi
+  echo "$pid"
+}
+
+stop() {
+  local pid
+  pid=$(standin_pid)
+  if [ -n "$pid" ]; then
+    kill "$pid" 2>/dev/null
+    for _ in $(seq 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.1; done
+  fi
+  rm -f "$RUN/db.pid"
 }
 
 start() {
@@ -23,7 +36,7 @@ start() {
   nohup dotnet "$dll" "$PORT" database/RalraTro.sql >"$RUN/db.log" 2>&1 &
   echo $! >"$RUN/db.pid"
   for _ in $(seq 300); do
-    if (exec 3<>"/dev/tcp/127.0.0.1/$PORT") 2>/dev/null; then echo "database stand-in on 127.0.0.1:$PORT (pid $(cat "$RUN/db.pid"))"; return 0; fi
+    if grep -q listening "$RUN/db.log"; then echo "database stand-in on 127.0.0.1:$PORT (pid $(cat "$RUN/db.pid"))"; return 0; fi
     kill -0 "$(cat "$RUN/db.pid")" 2>/dev/null || break
     sleep 0.1
   done
@@ -32,7 +45,7 @@ start() {
 }
 
 case "${1:-}" in
-  start) stop; start ;;
+  start) [ -n "$(standin_pid)" ] && { echo "database stand-in already running (pid $(standin_pid))"; exit 0; }; start ;;
   stop) stop ;;
   restart) stop; start ;;
   *) echo "usage: $0 start|stop|restart" >&2; exit 2 ;;
