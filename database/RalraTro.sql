@@ -338,6 +338,9 @@ INSERT INTO [Permission].[RoleGroup] ([RoleGroupName]) VALUES (N'Administration'
 INSERT INTO [Permission].[RoleGroup] ([RoleGroupName]) VALUES (N'Users');
 INSERT INTO [Permission].[RuleGroup] ([RuleGroupName]) VALUES (N'Administration');
 INSERT INTO [Permission].[RuleGroup] ([RuleGroupName]) VALUES (N'Products');
+-- The web menu entry Settings (MainMenuID 3 in UI_Web) is protected by a rule the role SystemAdmin holds.
+INSERT INTO [Permission].[Rule] ([RuleGroupID], [RuleName], [Description], [MainMenuIDWeb]) VALUES (1, N'MENU_SETTINGS', N'See the settings menu', 3);
+INSERT INTO [Permission].[RoleRule] ([RoleID], [RuleID]) SELECT 1, [RuleID] FROM [Permission].[Rule] WHERE [RuleName] = N'MENU_SETTINGS';
 GO
 
 -- ==== business layer ====
@@ -881,7 +884,7 @@ CREATE PROCEDURE [UI_Web].[uspGetMainMenu] @language nvarchar(4), @userID int = 
 GO
 -- The settings of a control on a page; KeyValue falls back to the control's DefaultValue.
 CREATE PROCEDURE [UI_Web].[uspGetPageControlSetting] @pageID int, @controlID int, @keyName nvarchar(255) = null AS
-  SELECT pcs.[PageControlSettingID], pc.[PageControlID], cs.[ControlSettingID], cs.[KeyName],
+  SELECT CAST(pcs.[PageControlSettingID] AS int) AS [PageControlSettingID], pc.[PageControlID], cs.[ControlSettingID], cs.[KeyName],
          ISNULL(pcs.[KeyValue], cs.[DefaultValue]) AS [KeyValue]
   FROM [UI_Web].[PageControl] pc
   INNER JOIN [UI_Web].[ControlSetting] cs ON cs.[ControlID] = pc.[ControlID]
