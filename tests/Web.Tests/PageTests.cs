@@ -8,8 +8,13 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>Job 4: the page bases keep UserInfo and AppInfo in the session; ControllerFactory.</summary>
-    public class PageTests
+    public class PageTests : System.IDisposable
     {
+        public void Dispose()
+        {
+            HttpContext.Current = null;
+        }
+
         /// <summary>A request context with an empty session, as the page bases find it.</summary>
         internal static HttpSessionState NewSession()
         {
