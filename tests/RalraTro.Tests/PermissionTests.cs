@@ -122,6 +122,30 @@ namespace RalraTro.Tests
         }
 
         [Fact]
+        public void SaveInstance_OfARecordWritesOnlyTheChangedColumns()
+        {
+            UserSet set = new UserSet();
+            int userID = NewUser(set, "pw");
+            User user = set.GetInstance(userID, false);
+            new DatabaseHandler().ExecNonQuery("update [Permission].[User] set [LanguageCode]='de' where [UserID]=" + userID);
+
+            user.EmployeeID = 7;
+            set.SaveInstance(user);
+
+            User loaded = set.GetInstance(userID, false);
+            Assert.Equal(7, Convert.ToInt32(loaded.EmployeeID));
+            Assert.Equal("de", loaded.LanguageCode);
+        }
+
+        [Fact]
+        public void GetRecord_RejectsAQueryOfMoreThanOneRow()
+        {
+            AException ex = Assert.Throws<AException>(() => new RoleSet().GetRecord("select * from [Permission].[Role]", null, false));
+            Assert.Equal(AException.ERR_QUERY_RETURNS_MORE_THAN_ONE_RECORD, ex.MessageCode);
+            Assert.Null(new RoleSet().GetRecord("select * from [Permission].[Role]", "[RoleID]=-1", false));
+        }
+
+        [Fact]
         public void RoleSet_InsertsUpdatesAndDeletesARole()
         {
             RoleSet set = new RoleSet();
