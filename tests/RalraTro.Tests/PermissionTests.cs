@@ -74,7 +74,7 @@ namespace RalraTro.Tests
             Assert.True(info.IsSystemAdmin);
             Assert.True(info.IsProgramAdmin);
             Assert.True(info.IsAllowed("NO_SUCH_RULE"));
-            Assert.Equal(2, info.Roles.Count);
+            Assert.Contains(info.Roles, r => r.RoleID == 2 && r.CheckState);
 
             info.IsAuthenticated = false;
             Assert.False(info.IsAllowed("ADD_PRODUCTS"));
