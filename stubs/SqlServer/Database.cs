@@ -57,6 +57,9 @@ partial class Database
     {
         _conn = new SqliteConnection("Data Source=:memory:");
         _conn.Open();
+        // "name" is always an identifier, never a string literal (SQLITE_DBCONFIG_DQS_DML, _DDL)
+        SQLitePCL.raw.sqlite3_db_config(_conn.Handle, 1013, 0, out int _);
+        SQLitePCL.raw.sqlite3_db_config(_conn.Handle, 1014, 0, out int _);
         _conn.CreateFunction("object_id", (string name) => (long?)null);
         RunScript(@"
 CREATE TABLE INFORMATION_SCHEMA.TABLES (TABLE_CATALOG nvarchar(128), TABLE_SCHEMA nvarchar(128), TABLE_NAME nvarchar(128) NOT NULL, TABLE_TYPE varchar(10));
@@ -142,6 +145,7 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
         else if (m.Contains("no such column")) number = 207;
         else if (m.Contains("syntax error")) number = 102;
         m = m.Replace("SQLite Error " + e.SqliteErrorCode + ": ", "").Trim().TrimEnd('.');
+        if (m.IndexOf(" - should this be", StringComparison.Ordinal) is int cut && cut > 0) m = m.Substring(0, cut);
         return new SqlError(number, m.Length > 1 && m[0] == '\'' && m[^1] == '\'' ? m[1..^1] : m);
     }
 
