@@ -51,6 +51,8 @@ namespace UDL.Editors
             txUserID.TextChanged += (s, e) => _builder.UserID = txUserID.Text;
             txPassword.TextChanged += (s, e) => _builder.Password = txPassword.Text;
             txInitialCatalog.TextChanged += (s, e) => _builder.InitialCatalog = txInitialCatalog.Text;
+            // Coming back from the advanced page shows the values changed there.
+            VisibleChanged += (s, e) => { if (Visible) RefreshData(); };
         }
 
         private TextBox AddTextBox(string name, string caption, int top)
