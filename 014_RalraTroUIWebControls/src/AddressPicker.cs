@@ -157,6 +157,14 @@ namespace RalraTro.UI.Web.Controls
 
     #region Overridden member methods
 
+    protected override void OnInit(EventArgs e)
+    {
+      // The children are made at Init, in page order, so that each grid gets its own control state
+      // back on a postback (Mono hands control state back in the order the controls ask for it).
+      EnsureChildControls();
+      base.OnInit(e);
+    }
+
     /// <summary>
     /// Creates all the child controls
     /// </summary>
@@ -261,9 +269,9 @@ namespace RalraTro.UI.Web.Controls
       pnlSearch.Controls.Add(gvwResults);
 
       // Assamble up the parts
+      this.Controls.Add(uplSearch);
       uplSearch.ContentTemplateContainer.Controls.Add(lbtShow);
       uplSearch.ContentTemplateContainer.Controls.Add(pnlSearch);
-      this.Controls.Add(uplSearch);
     }
 
     #endregion

@@ -168,6 +168,14 @@ namespace RalraTro.UI.Web.Controls
 
         }
 
+        protected override void OnInit(EventArgs e)
+        {
+            // The children are made at Init, in page order, so that each grid gets its own control state
+            // back on a postback (Mono hands control state back in the order the controls ask for it).
+            EnsureChildControls();
+            base.OnInit(e);
+        }
+
         protected override void CreateChildControls()
         {
             base.CreateChildControls();
@@ -238,9 +246,9 @@ namespace RalraTro.UI.Web.Controls
             gvwResults.RowDataBound += new GridViewRowEventHandler(gvwResults_RowDataBound);
             pnlSearch.Controls.Add(gvwResults);
 
+            Controls.Add(uplSearch);
             uplSearch.ContentTemplateContainer.Controls.Add(lbtShow);
             uplSearch.ContentTemplateContainer.Controls.Add(pnlSearch);
-            Controls.Add(uplSearch);
 
         }
 
