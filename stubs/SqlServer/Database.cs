@@ -38,7 +38,7 @@ class Context
     public Session Session;
     public TdsWriter W;
     public Dictionary<string, Var> Vars = new(StringComparer.OrdinalIgnoreCase);
-    public bool InProc;
+    public bool InProc, NoCount;
     public long RowCount;
     public int? Return;
 }
@@ -98,10 +98,11 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
     /// <summary>An SQL batch request.</summary>
     public void Batch(Session s, string sql, TdsWriter w)
     {
-        var ctx = new Context { Session = s, W = w };
+        var ctx = new Context { Session = s, W = w, NoCount = s.NoCount };
         int status = 0;
         try { RunNodes(ctx, Parser.ParseBatch(Lexer.Tokenize(sql))); }
-        catch (SqlError e) { w.Error(e.Number, e.Message); status = 2; }
+        catch (Exception e) { var x = AsSqlError(e, sql); w.Error(x.Number, x.Message); status = 2; }
+        s.NoCount = ctx.NoCount;
         w.Done(0xFD, status, 0, 0);
     }
 
@@ -132,6 +133,15 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
         }
         try { Statement(ctx, n.Toks); }
         catch (SqliteException e) { throw Translate(e); }
+    }
+
+    /// <summary>Any failure of a request as the error the client gets (unexpected ones are logged too).</summary>
+    public static SqlError AsSqlError(Exception e, string sql)
+    {
+        if (e is SqlError se) return se;
+        if (e is SqliteException sq) return Translate(sq);
+        Console.Error.WriteLine("stand-in failure on: " + sql + "\n" + e);
+        return new SqlError(50000, "SQL Server stand-in: " + e.Message);
     }
 
     static SqlError Translate(SqliteException e)
@@ -256,7 +266,7 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
         long count = cmd.ExecuteNonQuery();
         ctx.RowCount = count;
         int curCmd = k == "INSERT" ? 0xC3 : k == "DELETE" ? 0xC4 : k == "UPDATE" ? 0xC5 : 0;
-        ctx.W.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, curCmd != 0 ? 0x11 : 0x01, curCmd, curCmd != 0 ? count : 0);
+        ctx.W.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, curCmd != 0 && !ctx.NoCount ? 0x11 : 0x01, curCmd, curCmd != 0 ? count : 0);
     }
 
     static bool IsAssignment(List<Tok> t)
@@ -309,10 +319,12 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
             v.Value = FromSqlite(Scalar(ctx, rw, "SELECT " + rw.Rewrite(t, 3, t.Count)), v.Type);
             return;
         }
-        if (ctx.Session == null || t.Count < 3) return;
+        if (t.Count < 3) return;
         bool on = t[^1].Is("ON");
         foreach (var o in t.Skip(1).Take(t.Count - 2))
         {
+            if (o.Is("NOCOUNT")) ctx.NoCount = on;
+            if (ctx.Session == null) continue;
             if (o.Is("FMTONLY")) ctx.Session.FmtOnly = on;
             if (o.Is("NO_BROWSETABLE")) ctx.Session.BrowseTable = on;
         }

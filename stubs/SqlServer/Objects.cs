@@ -265,7 +265,7 @@ partial class Database
     Dictionary<string, Var> CallProcedure(Context outer, string name, List<(string name, object value)> args, out int ret)
     {
         if (!_procs.TryGetValue(name, out var proc)) throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
-        var ctx = new Context { Session = outer.Session, W = outer.W, InProc = true };
+        var ctx = new Context { Session = outer.Session, W = outer.W, InProc = true, NoCount = outer.NoCount };
         for (int i = 0; i < proc.Params.Count; i++)
         {
             var p = proc.Params[i];
@@ -315,7 +315,7 @@ partial class Database
             a.Value = a.Type.ReadValue(r);
             args.Add(a);
         }
-        var ctx = new Context { Session = s, W = w, InProc = true };
+        var ctx = new Context { Session = s, W = w, InProc = true, NoCount = s.NoCount };
         int ret = 0;
         Dictionary<string, Var> vars = null;
         int status = 0;
@@ -337,8 +337,7 @@ partial class Database
                 vars = CallProcedure(ctx, name, args.Select(a => (a.Name == "" ? null : a.Name, a.Value)).ToList(), out ret);
             }
         }
-        catch (SqlError e) { w.Error(e.Number, e.Message); status = 2; }
-        catch (SqliteException e) { var x = Translate(e); w.Error(x.Number, x.Message); status = 2; }
+        catch (Exception e) { var x = AsSqlError(e, proc + " " + (args.Count > 0 ? args[0].Value : "")); w.Error(x.Number, x.Message); status = 2; }
         if (status == 0)
         {
             w.Byte(0x79); w.Int(ret);

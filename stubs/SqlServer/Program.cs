@@ -42,7 +42,7 @@ class Session
     readonly Database _db;
     int _packetSize = 4096;
     public bool InTransaction;
-    public bool FmtOnly, BrowseTable;
+    public bool FmtOnly, BrowseTable, NoCount;
     long _txId;
     static long _txCounter;
 
@@ -56,13 +56,16 @@ class Session
             {
                 var (type, status, payload) = ReadMessage();
                 if (payload == null) break;
-                if ((status & 0x08) != 0 || (status & 0x10) != 0) EndTransaction(false, null); // reset connection
+                if ((status & 0x08) != 0 || (status & 0x10) != 0) { EndTransaction(false, null); FmtOnly = BrowseTable = NoCount = false; } // reset connection
                 var w = new TdsWriter();
                 switch (type)
                 {
                     case 0x12: PreLogin(w); break;
                     case 0x10: Login(payload, w); break;
-                    case 0x01: Guarded(w, () => _db.Batch(this, SkipHeaders(payload, out var off) is var p ? Encoding.Unicode.GetString(p, off, p.Length - off) : null, w)); break;
+                    case 0x01:
+                        SkipHeaders(payload, out int off);
+                        Guarded(w, () => _db.Batch(this, Encoding.Unicode.GetString(payload, off, payload.Length - off), w));
+                        break;
                     case 0x03: Guarded(w, () => _db.Rpc(this, payload, w)); break;
                     case 0x0E: Guarded(w, () => TransactionRequest(payload, w)); break;
                     case 0x06: w.Done(0xFD, 0x20, 0, 0); break;
@@ -95,7 +98,8 @@ class Session
         finally { if (!InTransaction) _db.Lock.Release(); }
     }
 
-    static byte[] SkipHeaders(byte[] p, out int offset)
+    /// <summary>The offset past the ALL_HEADERS part (transaction descriptor, request count) of a request.</summary>
+    static void SkipHeaders(byte[] p, out int offset)
     {
         offset = 0;
         if (p.Length >= 4)
@@ -103,25 +107,25 @@ class Session
             int total = BitConverter.ToInt32(p, 0);
             if (total >= 4 && total <= p.Length && total < 4096) offset = total;
         }
-        return p;
     }
 
     (byte, byte, byte[]) ReadMessage()
     {
         var ms = new MemoryStream();
         var header = new byte[8];
-        byte type = 0, status;
+        byte type = 0, status, all = 0;
         do
         {
             if (!ReadFull(header, 8)) return (0, 0, null);
             type = header[0];
             status = header[1];
+            all |= status;
             int len = (header[2] << 8) | header[3];
             var body = new byte[len - 8];
             if (!ReadFull(body, body.Length)) return (0, 0, null);
             ms.Write(body);
         } while ((status & 0x01) == 0);
-        return (type, header[1], ms.ToArray());
+        return (type, all, ms.ToArray());
     }
 
     bool ReadFull(byte[] buf, int count)
@@ -195,15 +199,24 @@ class Session
     {
         SkipHeaders(p, out int off);
         int request = BitConverter.ToUInt16(p, off);
-        switch (request)
+        try
         {
-            case 5: BeginTransaction(w); break;
-            case 7: EndTransaction(true, w); break;
-            case 8: EndTransaction(false, w); break;
-            case 9: break; // save point: not used
-            default: throw new SqlError(50000, "Unsupported transaction request " + request);
+            switch (request)
+            {
+                case 5: BeginTransaction(w); break;
+                case 7: EndTransaction(true, w); break;
+                case 8: EndTransaction(false, w); break;
+                case 9: break; // save point: not used
+                default: throw new SqlError(50000, "Unsupported transaction request " + request);
+            }
+            w.Done(0xFD, 0, 0, 0);
         }
-        w.Done(0xFD, 0, 0, 0);
+        catch (Exception e)
+        {
+            var x = Database.AsSqlError(e, "transaction request " + request);
+            w.Error(x.Number, x.Message);
+            w.Done(0xFD, 2, 0, 0);
+        }
     }
 
     public void BeginTransaction(TdsWriter w)
@@ -218,8 +231,13 @@ class Session
     /// <summary>Commits or rolls back the open transaction and hands the database lock back.</summary>
     public void EndTransaction(bool commit, TdsWriter w)
     {
-        if (!InTransaction) { if (w != null && !commit) return; if (w != null) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION."); return; }
+        if (!InTransaction)
+        {
+            if (w != null) throw new SqlError(commit ? 3902 : 3903, $"The {(commit ? "COMMIT" : "ROLLBACK")} TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+            return;
+        }
         try { _db.Exec(commit ? "COMMIT" : "ROLLBACK"); }
+        catch (Microsoft.Data.Sqlite.SqliteException) when (!commit) { } // SQLite rolled back by itself already
         finally
         {
             InTransaction = false;

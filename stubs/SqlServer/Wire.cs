@@ -481,7 +481,7 @@ partial class Database
             for (int i = 0; i < n; i++) cols[i].Type.WriteValue(w, row[i]);
         }
         ctx.RowCount = rows.Count;
-        w.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, 0x11, 0xC1, rows.Count);
+        w.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, ctx.NoCount ? 0x01 : 0x11, 0xC1, rows.Count);
     }
 
     /// <summary>The items of the outermost select list (null when it holds a *).</summary>
