@@ -225,7 +225,7 @@ CREATE TABLE [Application].[ReportTranslation] (
 )
 GO
 INSERT INTO [Application].[ReportGroupType] ([FileExtension], [Description]) VALUES (N'rdl', N'Reporting Services report');
-INSERT INTO [Application].[ReportGroup] ([ReportGroupTypeID], [Name], [Text], [Sort], [Path]) VALUES (1, N'SALES', N'Sales', 1, N'/RalraTro/Sales');
+INSERT INTO [Application].[ReportGroup] ([ReportGroupTypeID], [Name], [Text], [Sort], [Path]) VALUES (1, N'SALES', N'Sales', 1, N'Reports\Sales');
 INSERT INTO [Application].[ReportGroupTranslation] ([ReportGroupID], [LanguageID], [Text]) VALUES (1, 2, N'Verkauf');
 INSERT INTO [Application].[Report] ([ReportGroupID], [Name], [Text], [Description], [Sort]) VALUES (1, N'Invoice', N'Invoice', N'Invoice of a document', 1);
 INSERT INTO [Application].[ReportTranslation] ([ReportID], [LanguageID], [Text]) VALUES (1, 2, N'Rechnung');
@@ -239,6 +239,8 @@ CREATE TABLE [ralraTro].[ProductModel] (
     [Text] nvarchar(128) NULL,
     [Sort] int NULL
 )
+GO
+INSERT INTO [ralraTro].[ProductModel] ([Name], [Text], [Sort]) VALUES (N'STANDARD', N'Standard model', 1);
 GO
 CREATE PROCEDURE [Localization].[uspGetLanguageTable] @languageCode nvarchar(4) = NULL, @languageID int = NULL AS
 SELECT La.[LanguageID], La.[LanguageCode], La.[Name], La.[Text]

@@ -15,7 +15,7 @@ namespace RalraTro.Tests
             DaoReport invoice = new CtlReport().GetInstanceList(2, 1).Find(r => r.ReportID == 1);
             Assert.Equal("Rechnung", invoice.TranslatedText);
             Assert.Equal("Verkauf", RalraTro.Application.Utils.GetReportGroupText(1, 2));
-            Assert.Equal("/RalraTro/Sales\\Invoice", invoice.ReportPathAndName);
+            Assert.Equal("Reports\\Sales\\Invoice", invoice.ReportPathAndName);
         }
 
         [Fact]
