@@ -12,7 +12,7 @@ namespace Web.Tests
     /// <summary>Jobs 6 and 7: the UI_Web data layer against the stand-in.</summary>
     public class DataTests
     {
-        static object Scalar(string sql, params object[] values)
+        internal static object Scalar(string sql, params object[] values)
         {
             DatabaseHandler db = new DatabaseHandler();
             db.ClearCommand();

@@ -12,6 +12,24 @@ using System.Web;
 namespace Web.Tests
 {
     /// <summary>
+    /// Mono's System.Web puts its own configuration system in place when it first starts, and that one
+    /// fails outside a web host: a test class that uses System.Web holds one of these and puts the
+    /// application's configuration system back when it ends.
+    /// </summary>
+    internal sealed class ConfigurationGuard : IDisposable
+    {
+        static readonly System.Reflection.FieldInfo ConfigSystem = typeof(System.Configuration.ConfigurationManager)
+            .GetField("configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+        readonly object _saved = ConfigSystem.GetValue(null);
+
+        public void Dispose()
+        {
+            HttpContext.Current = null;
+            ConfigSystem.SetValue(null, _saved);
+        }
+    }
+
+    /// <summary>
     /// A browser for WebForms pages on the running host (RALRATRO_WEB_URL, default http://127.0.0.1:8080/):
     /// keeps the session cookie and the form's fields, and posts back as __doPostBack does.
     /// </summary>
@@ -51,6 +69,26 @@ namespace Web.Tests
             Match m = Regex.Match(Html, "__doPostBack\\(&#39;(" + Regex.Escape(controlID) + "\\$[^&]*)&#39;,&#39;&#39;\\)\"[^>]*>" + Regex.Escape(text) + "</a>");
             if (!m.Success) throw new Exception("No link '" + text + "' in " + controlID);
             return m.Groups[1].Value;
+        }
+
+        /// <summary>
+        /// The row of a picker's result grid that shows this text, paging through the grid:
+        /// the argument that selects it and the postback target of its delete link.
+        /// </summary>
+        public string[] FindRow(string picker, string text)
+        {
+            for (int page = 2; ; page++)
+            {
+                foreach (string row in Regex.Split(Html, "<tr"))
+                {
+                    Match select = Regex.Match(row, "&#39;(Select\\$\\d+)&#39;");
+                    if (select.Success && row.Contains(">" + text + "<"))
+                        return new[] { select.Groups[1].Value, Regex.Match(row, "__doPostBack\\(&#39;(" + Regex.Escape(picker) + "\\$gvwResults\\$[^&]*\\$lbtDelete)").Groups[1].Value, row };
+                }
+                if (!Html.Contains("&#39;Page$" + page + "&#39;"))
+                    throw new Exception("No row '" + text + "' in " + picker);
+                PostBack(picker + "$gvwResults", "Page$" + page);
+            }
         }
 
         /// <summary>The text of a span (Label) by its id.</summary>

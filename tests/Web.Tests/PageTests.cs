@@ -10,9 +10,11 @@ namespace Web.Tests
     /// <summary>Job 4: the page bases keep UserInfo and AppInfo in the session; ControllerFactory.</summary>
     public class PageTests : System.IDisposable
     {
+        readonly ConfigurationGuard _guard = new ConfigurationGuard();
+
         public void Dispose()
         {
-            HttpContext.Current = null;
+            _guard.Dispose();
         }
 
         /// <summary>A request context with an empty session, as the page bases find it.</summary>

@@ -10,8 +10,15 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>Job 5: the screen helpers build edit controls for an object and copy values both ways.</summary>
-    public class ScreenTests
+    public class ScreenTests : IDisposable
     {
+        readonly ConfigurationGuard _guard = new ConfigurationGuard();
+
+        public void Dispose()
+        {
+            _guard.Dispose();
+        }
+
         public class Sample
         {
             public string Name { get; set; }
