@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using RalraTro.BusinessLayer;
+using Xunit;
+
+namespace BusinessLayer.Tests
+{
+    /// <summary>Job 6: countries through the GartaVo controller CtlCountry (cached, translated).</summary>
+    public class CountryTests
+    {
+        [Fact]
+        public void CountryIsSavedCachedReadAndDeleted()
+        {
+            CtlCountry ctl = new CtlCountry();
+            DaoCountry country = new DaoCountry();
+            country.CountryCode = "ZZ";
+            country.Text = "Testland";
+            country.Sort = 999;
+            ctl.SaveInstance(country);
+            Assert.True(country.CountryID > 0);
+
+            Assert.Equal("Testland", ctl.GetRecord<DaoCountry>(country.CountryID, true).Text);
+            Assert.Contains(ctl.GetInstanceList(false), c => c.CountryID == country.CountryID);
+
+            ctl.DeleteInstance(country);
+            Assert.Null(ctl.GetRecord<DaoCountry>(country.CountryID, false));
+            Assert.DoesNotContain(ctl.GetInstanceList(false), c => c.CountryID == country.CountryID);
+        }
+
+        [Fact]
+        public void CountryListComesInTheAskedLanguage()
+        {
+            List<DaoCountry> list = new CtlCountry().GetInstanceList(true, 2);
+            Assert.Equal(0, list[0].CountryID);
+            Assert.Contains(list, c => c.CountryID > 0 && c.TranslatedText != c.Text);
+        }
+    }
+}
