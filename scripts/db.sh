@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts/stops the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:$RALRATRO_DB_PORT (14330),
 # loaded with database/RalraTro.sql (the data is made anew at each start).
-# Usage: scripts/db.sh start|stop|restart   (builds the stand-in first when needed)
+# Usage: scripts/db.sh start|stop|restart|status   (start builds the stand-in first; status: exit 0 when it runs)
 set -u
 cd "$(dirname "$0")/.."
 PORT=${RALRATRO_DB_PORT:-14330}
@@ -48,5 +48,6 @@ case "${1:-}" in
   start) [ -n "$(standin_pid)" ] && { echo "database stand-in already running (pid $(standin_pid))"; exit 0; }; start ;;
   stop) stop ;;
   restart) stop; start ;;
-  *) echo "usage: $0 start|stop|restart" >&2; exit 2 ;;
+  status) [ -n "$(standin_pid)" ] ;;
+  *) echo "usage: $0 start|stop|restart|status" >&2; exit 2 ;;
 esac
