@@ -1,5 +1,6 @@
 <%@ Page Language="C#" Inherits="RalraTro.UI.Web.Page" %>
-<%-- Host page of the three pickers: each reports the id it was given (and Delete) in a label. --%>
+<%-- Host page of the three pickers: each reports the id it was given (and Delete) in a label, whose
+     update panel refreshes with the picker's. --%>
 <script runat="server">
   protected void AddressPicker1_AddressSelected(object sender, RalraTro.UI.Web.Controls.AddressSelectedArgs e)
   {
@@ -22,13 +23,13 @@
   <asp:ScriptManager ID="ScriptManager1" runat="server" />
   <h2>Address</h2>
   <rt:AddressPicker ID="AddressPicker1" runat="server" ShowDeleteButton="true" OnAddressSelected="AddressPicker1_AddressSelected" />
-  <asp:Label ID="lblAddress" runat="server" />
+  <asp:UpdatePanel ID="uplAddress" runat="server"><ContentTemplate><asp:Label ID="lblAddress" runat="server" /></ContentTemplate></asp:UpdatePanel>
   <h2>Article</h2>
   <rt:ArticlePicker ID="ArticlePicker1" runat="server" ShowDeleteButton="true" OnArticleSelected="ArticlePicker1_ArticleSelected" />
-  <asp:Label ID="lblArticle" runat="server" />
+  <asp:UpdatePanel ID="uplArticle" runat="server"><ContentTemplate><asp:Label ID="lblArticle" runat="server" /></ContentTemplate></asp:UpdatePanel>
   <h2>Employee</h2>
   <rt:EmployeePicker ID="EmployeePicker1" runat="server" ShowDeleteButton="true" OnEmployeeSelected="EmployeePicker1_EmployeeSelected" />
-  <asp:Label ID="lblEmployee" runat="server" />
+  <asp:UpdatePanel ID="uplEmployee" runat="server"><ContentTemplate><asp:Label ID="lblEmployee" runat="server" /></ContentTemplate></asp:UpdatePanel>
 </form>
 </body>
 </html>
