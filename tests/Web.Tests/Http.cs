@@ -52,14 +52,14 @@ namespace Web.Tests
         {
             var fields = new Dictionary<string, string>();
             foreach (Match m in Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                fields[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+                fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
             fields["__EVENTTARGET"] = target;
             fields["__EVENTARGUMENT"] = argument;
             for (int i = 0; i < fieldsAndValues.Length; i += 2)
                 fields[fieldsAndValues[i]] = fieldsAndValues[i + 1];
             var body = new StringBuilder();
             foreach (var f in fields)
-                body.Append(body.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(f.Key)).Append('=').Append(HttpUtility.UrlEncode(f.Value));
+                body.Append(body.Length > 0 ? "&" : "").Append(Uri.EscapeDataString(f.Key)).Append('=').Append(Uri.EscapeDataString(f.Value));
             return Send(_url, body.ToString());
         }
 
@@ -77,6 +77,9 @@ namespace Web.Tests
         /// </summary>
         public string[] FindRow(string picker, string text)
         {
+            // The grid keeps its page over a new search: start on the first.
+            if (Html.Contains("&#39;Page$1&#39;"))
+                PostBack(picker + "$gvwResults", "Page$1");
             for (int page = 2; ; page++)
             {
                 foreach (string row in Regex.Split(Html, "<tr"))
@@ -95,7 +98,7 @@ namespace Web.Tests
         public string Label(string id)
         {
             Match m = Regex.Match(Html, "<span id=\"" + Regex.Escape(id) + "\"[^>]*>([^<]*)</span>");
-            return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
         }
 
         string Send(string url, string body)
