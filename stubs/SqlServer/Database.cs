@@ -252,6 +252,9 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
                 t = new List<Tok> { new(TK.Word, "DELETE"), new(TK.Word, "FROM") }.Concat(t.Skip(2)).ToList();
                 k = "DELETE";
                 break;
+            case "DELETE": // T-SQL's "delete [table] where ..." without FROM
+                if (t.Count > 1 && !t[1].Is("FROM")) t.Insert(1, new(TK.Word, "FROM"));
+                break;
         }
         if (k == "SELECT" && IsAssignment(t)) { SelectAssign(ctx, t); return; }
         if (session != null && session.FmtOnly && k != "SELECT") return;

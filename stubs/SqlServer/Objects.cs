@@ -28,7 +28,6 @@ partial class Database
                 string index = t[i++].S;
                 i++; // ON
                 var rw = new Rewriter(this);
-                int s = i;
                 var table = rw.ObjectName(Rewriter.ReadChain(t, ref i));
                 int e = i;
                 int d = 0;

@@ -203,8 +203,7 @@ static class Parser
             if (k.Is("SELECT") && kind == "INSERT" && !seenSource) { seenSource = true; continue; }
             if ((k.Is("EXEC") || k.Is("EXECUTE")) && kind == "INSERT" && !seenSource) { seenSource = true; continue; }
             if (k.Is("SET") && kind == "UPDATE" && !seenSet) { seenSet = true; continue; }
-            if (kind == "CREATE" || kind == "DROP" || kind == "ALTER") { if (k.Is("SELECT") || k.Is("INSERT") || k.Is("UPDATE") || k.Is("DELETE")) { } else if (k.Is("SET") && kind == "ALTER") continue; }
-            if (k.Is("DELETE") && kind == "ALTER") continue;
+            if (kind == "ALTER" && (k.Is("SET") || k.Is("DELETE"))) continue; // ALTER TABLE ... ON DELETE / SET DEFAULT
             if ((kind == "BEGIN" || kind == "COMMIT" || kind == "ROLLBACK") && (prev == first)) continue;
             return i;
         }
@@ -283,7 +282,6 @@ class Rewriter
                     if (k.S == "+" && (IsText(t, i - 1, from, to) || IsText(t, i + 1, from, to))) { Put("||"); continue; } // T-SQL string concatenation
                     if (k.S == "." && sb.Length > 0 && sb[^1] == ' ') sb.Length--;
                     if (sb.Length > 0 && sb[^1] == '.') sb.Append(k.S); else Put(k.S);
-                    if (k.S == "!=" ) { }
                     continue;
             }
             // names and keywords

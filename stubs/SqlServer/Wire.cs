@@ -260,7 +260,7 @@ class WireType
                 return Length switch { 1 => (byte)x, 2 => (short)x, 4 => (int)x, _ => (object)x };
             }
             case 0x68: return v is string b ? (b == "1" || b.Equals("true", StringComparison.OrdinalIgnoreCase)) : System.Convert.ToInt64(v, inv) != 0;
-            case 0x6D: { double d = v is string s ? double.Parse(s, inv) : System.Convert.ToDouble(v, inv); return Length == 4 ? (float)d : d; }
+            case 0x6D: { double d = v is string s ? double.Parse(s, inv) : System.Convert.ToDouble(v, inv); return Length == 4 ? (object)(float)d : d; }
             case 0x6A: case 0x6E: return v is string m ? decimal.Parse(m, NumberStyles.Float, inv) : System.Convert.ToDecimal(v, inv);
             case 0x6F: case 0x28: case 0x2A:
             {
@@ -446,7 +446,7 @@ partial class Database
             if (!c.Nullable) c.Type = c.Type.NotNull();
             cols.Add(c);
         }
-        var w = ctx.W;
+        var w = new TdsWriter(); // the whole result set, so that a failing value sends no half of it
         w.Byte(0x81); w.UShort(n);
         foreach (var c in cols)
         {
@@ -480,8 +480,9 @@ partial class Database
             w.Byte(0xD1);
             for (int i = 0; i < n; i++) cols[i].Type.WriteValue(w, row[i]);
         }
+        ctx.W.Bytes(w.ToArray());
         ctx.RowCount = rows.Count;
-        w.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, ctx.NoCount ? 0x01 : 0x11, 0xC1, rows.Count);
+        ctx.W.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, ctx.NoCount ? 0x01 : 0x11, 0xC1, rows.Count);
     }
 
     /// <summary>The items of the outermost select list (null when it holds a *).</summary>
