@@ -107,6 +107,9 @@ namespace Web.Tests
             configuration.SaveSetting();
             Assert.Equal("Saved title", settings.GetKeyValue(pageID, controlID, "Title", "none"));
 
+            pageControls.DeleteAllControls(pageID);
+            Assert.Empty(pages.GetControls(pageID).Rows);
+
         }
     }
 }
