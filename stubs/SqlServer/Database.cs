@@ -51,6 +51,7 @@ partial class Database
     readonly Dictionary<string, TableInfo> _tables = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<string, Procedure> _procs = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<string, string> _viewCasts = new(StringComparer.OrdinalIgnoreCase);
+    readonly HashSet<string> _outerViews = new(StringComparer.OrdinalIgnoreCase);
     readonly SqliteConnection _conn;
 
     public Database()

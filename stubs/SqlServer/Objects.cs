@@ -189,6 +189,7 @@ partial class Database
         string sql = rw.Rewrite(body);
         foreach (var kv in rw.CastAliases) _viewCasts[kv.Key] = kv.Value;
         Exec("CREATE VIEW " + name + " AS " + sql);
+        if (body.Any(k => k.Is("LEFT") || k.Is("RIGHT") || k.Is("FULL") || k.Is("OUTER"))) _outerViews.Add(name);
         var (schema, view) = Split(name.Replace("\"", ""));
         Register(schema, view, "VIEW", string.Join(" ", body.Select(x => x.S)), null);
     }

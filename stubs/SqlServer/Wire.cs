@@ -418,6 +418,7 @@ partial class Database
         var cols = new List<ResultColumn>();
         var tables = new List<TableInfo>();
         var items = SelectItems(t);
+        bool outerJoin = t.Any(k => k.Is("LEFT") || k.Is("RIGHT") || k.Is("FULL") || k.Is("OUTER")) || IsOuterView(sql);
         for (int i = 0; i < n; i++)
         {
             var c = new ResultColumn { Name = r.GetName(i) };
@@ -443,6 +444,8 @@ partial class Database
                 else if (!IsPlainName(c.Name)) c.Name = "";
             }
             if (c.Type == null) c.Type = Infer(rows, i);
+            // a NOT NULL column of an outer-joined table can be NULL in the result
+            if (outerJoin || rows.Any(row => row[i] == null || row[i] is DBNull)) c.Nullable = true;
             if (!c.Nullable) c.Type = c.Type.NotNull();
             cols.Add(c);
         }
@@ -484,6 +487,9 @@ partial class Database
         ctx.RowCount = rows.Count;
         ctx.W.Done(ctx.InProc ? (byte)0xFF : (byte)0xFD, ctx.NoCount ? 0x01 : 0x11, 0xC1, rows.Count);
     }
+
+    /// <summary>Whether the query reads a view that has an outer join.</summary>
+    bool IsOuterView(string sql) => _outerViews.Any(v => sql.Contains(v, StringComparison.OrdinalIgnoreCase));
 
     /// <summary>The items of the outermost select list (null when it holds a *).</summary>
     static List<List<Tok>> SelectItems(List<Tok> t)
