@@ -23,6 +23,7 @@ class Procedure
     public string Name;
     public List<(string Name, string Type, List<Tok> Default, bool Output)> Params = new();
     public List<Node> Body;
+    public bool Writes;                 // its body holds a statement that writes
 }
 
 /// <summary>A T-SQL variable (or parameter) with its declared type.</summary>
@@ -46,7 +47,8 @@ class Context
 partial class Database
 {
     public readonly string Name = "RalraTro";
-    public readonly SemaphoreSlim Lock = new(1, 1);
+    public readonly object Gate = new();         // held while a request runs on the SQLite connection
+    public Session TxOwner;                      // the connection whose transaction is open
     public readonly HashSet<string> Schemas = new(StringComparer.OrdinalIgnoreCase) { "dbo", "INFORMATION_SCHEMA", "sys" };
     readonly Dictionary<string, TableInfo> _tables = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<string, Procedure> _procs = new(StringComparer.OrdinalIgnoreCase);
@@ -95,6 +97,12 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
         }
         Flush();
     }
+
+    static readonly HashSet<string> WriteWords = new(StringComparer.OrdinalIgnoreCase)
+        { "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "TRUNCATE", "EXEC", "EXECUTE", "BEGIN", "COMMIT", "ROLLBACK", "INTO" };
+
+    /// <summary>Whether T-SQL may write (or start a transaction): it holds a word that does.</summary>
+    public bool Writes(string sql) => Lexer.Tokenize(sql).Any(t => t.K == TK.Word && WriteWords.Contains(t.S));
 
     /// <summary>An SQL batch request.</summary>
     public void Batch(Session s, string sql, TdsWriter w)

@@ -222,6 +222,7 @@ partial class Database
         while (i < t.Count && !t[i].Is("AS")) i++;
         i++;
         p.Body = Parser.ParseBatch(t.GetRange(i, t.Count - i));
+        p.Writes = t.Skip(i).Any(x => x.K == TK.Word && WriteWords.Contains(x.S));
         _procs[p.Name] = p;
     }
 
@@ -291,8 +292,8 @@ partial class Database
 
     // ------------------------------------------------------------------ RPC
 
-    /// <summary>An RPC request: sp_executesql or a stored procedure by name.</summary>
-    public void Rpc(Session s, byte[] p, TdsWriter w)
+    /// <summary>Reads an RPC request: the procedure's name (sp_executesql or a stored procedure) and its parameters.</summary>
+    public (string proc, List<RpcParam> args) ReadRpc(byte[] p)
     {
         var r = new TdsReader(p);
         int total = r.Int();
@@ -315,6 +316,27 @@ partial class Database
             a.Value = a.Type.ReadValue(r);
             args.Add(a);
         }
+        return (proc, args);
+    }
+
+    /// <summary>Whether an RPC request may write: sp_executesql by its statement, a procedure by its body.</summary>
+    public bool Writes((string proc, List<RpcParam> args) rpc)
+    {
+        if (rpc.proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            return rpc.args.Count == 0 || !(rpc.args[0].Value is string sql) || Writes(sql);
+        return !_procs.TryGetValue(ProcName(rpc.proc), out var p) || p.Writes;
+    }
+
+    string ProcName(string proc)
+    {
+        var toks = Lexer.Tokenize(proc);
+        return new Rewriter(this).ObjectName(toks.Count > 0 ? ReadChainAt(toks) : new List<string> { proc }).Replace("\"", "");
+    }
+
+    /// <summary>An RPC request: sp_executesql or a stored procedure by name.</summary>
+    public void Rpc(Session s, (string proc, List<RpcParam> args) rpc, TdsWriter w)
+    {
+        var (proc, args) = rpc;
         var ctx = new Context { Session = s, W = w, InProc = true, NoCount = s.NoCount };
         int ret = 0;
         Dictionary<string, Var> vars = null;
@@ -333,8 +355,7 @@ partial class Database
             }
             else
             {
-                string name = new Rewriter(this).ObjectName(Lexer.Tokenize(proc) is var toks && toks.Count > 0 ? ReadChainAt(toks) : new List<string> { proc }).Replace("\"", "");
-                vars = CallProcedure(ctx, name, args.Select(a => (a.Name == "" ? null : a.Name, a.Value)).ToList(), out ret);
+                vars = CallProcedure(ctx, ProcName(proc), args.Select(a => (a.Name == "" ? null : a.Name, a.Value)).ToList(), out ret);
             }
         }
         catch (Exception e) { var x = AsSqlError(e, proc + " " + (args.Count > 0 ? args[0].Value : "")); w.Error(x.Number, x.Message); status = 2; }

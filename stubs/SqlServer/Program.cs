@@ -56,7 +56,11 @@ class Session
             {
                 var (type, status, payload) = ReadMessage();
                 if (payload == null) break;
-                if ((status & 0x08) != 0 || (status & 0x10) != 0) { EndTransaction(false, null); FmtOnly = BrowseTable = NoCount = false; } // reset connection
+                if ((status & 0x08) != 0 || (status & 0x10) != 0) // reset connection
+                {
+                    lock (_db.Gate) EndTransaction(false, null);
+                    FmtOnly = BrowseTable = NoCount = false;
+                }
                 var w = new TdsWriter();
                 switch (type)
                 {
@@ -64,10 +68,22 @@ class Session
                     case 0x10: Login(payload, w); break;
                     case 0x01:
                         SkipHeaders(payload, out int off);
-                        Guarded(w, () => _db.Batch(this, Encoding.Unicode.GetString(payload, off, payload.Length - off), w));
+                        string sql = Encoding.Unicode.GetString(payload, off, payload.Length - off);
+                        Guarded(w, () => _db.Writes(sql), () => _db.Batch(this, sql, w));
                         break;
-                    case 0x03: Guarded(w, () => _db.Rpc(this, payload, w)); break;
-                    case 0x0E: Guarded(w, () => TransactionRequest(payload, w)); break;
+                    case 0x03:
+                        (string, List<RpcParam>) rpc;
+                        try { rpc = _db.ReadRpc(payload); }
+                        catch (Exception e)
+                        {
+                            var x = Database.AsSqlError(e, "RPC request");
+                            w.Error(x.Number, x.Message);
+                            w.Done(0xFE, 2, 0, 0);
+                            break;
+                        }
+                        Guarded(w, () => _db.Writes(rpc), () => _db.Rpc(this, rpc, w));
+                        break;
+                    case 0x0E: Guarded(w, () => true, () => TransactionRequest(payload, w)); break;
                     case 0x06: w.Done(0xFD, 0x20, 0, 0); break;
                     default: w.Error(50000, "Unsupported TDS request type " + type); w.Done(0xFD, 2, 0, 0); break;
                 }
@@ -80,22 +96,32 @@ class Session
         catch (Exception e) { Console.Error.WriteLine("session: " + e); }
         finally
         {
-            try { EndTransaction(false, null); } catch { }
+            try { lock (_db.Gate) EndTransaction(false, null); } catch { }
             _client.Close();
         }
     }
 
-    /// <summary>Runs a request under the database lock (held on between requests while a transaction is open).</summary>
-    void Guarded(TdsWriter w, Action work)
+    /// <summary>
+    /// Runs a request on the database (one at a time). While another connection has a transaction open, a request
+    /// that writes waits until it ends; one that only reads goes on (and sees its uncommitted rows).
+    /// </summary>
+    void Guarded(TdsWriter w, Func<bool> writes, Action work)
     {
-        if (!InTransaction && !_db.Lock.Wait(TimeSpan.FromSeconds(30)))
+        var until = DateTime.UtcNow.AddSeconds(30);
+        lock (_db.Gate)
         {
-            w.Error(1222, "Lock request time out period exceeded.");
-            w.Done(0xFD, 2, 0, 0);
-            return;
+            while (_db.TxOwner != null && _db.TxOwner != this && writes() && _db.TxOwner != null && _db.TxOwner != this)
+            {
+                var left = until - DateTime.UtcNow;
+                if (left <= TimeSpan.Zero || !Monitor.Wait(_db.Gate, left))
+                {
+                    w.Error(1222, "Lock request time out period exceeded.");
+                    w.Done(0xFD, 2, 0, 0);
+                    return;
+                }
+            }
+            work();
         }
-        try { work(); }
-        finally { if (!InTransaction) _db.Lock.Release(); }
     }
 
     /// <summary>The offset past the ALL_HEADERS part (transaction descriptor, request count) of a request.</summary>
@@ -224,6 +250,7 @@ class Session
         if (InTransaction) throw new SqlError(50000, "A transaction is already open on this connection.");
         _db.Exec("BEGIN");
         InTransaction = true;
+        _db.TxOwner = this;
         _txId = Interlocked.Increment(ref _txCounter);
         w.Byte(0xE3); w.UShort(1 + 1 + 8 + 1); w.Byte(8); w.Byte(8); w.Long(_txId); w.Byte(0);
     }
@@ -241,8 +268,8 @@ class Session
         finally
         {
             InTransaction = false;
-            // outside a request (reset, close) the lock held for the transaction goes back here; inside one, Guarded gives it back
-            if (w == null) _db.Lock.Release();
+            _db.TxOwner = null;
+            Monitor.PulseAll(_db.Gate);
         }
         if (w != null) { w.Byte(0xE3); w.UShort(1 + 1 + 1 + 8); w.Byte((byte)(commit ? 9 : 10)); w.Byte(0); w.Byte(8); w.Long(_txId); }
     }
