@@ -147,10 +147,14 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
     /// <summary>Any failure of a request as the error the client gets (unexpected ones are logged too).</summary>
     public static SqlError AsSqlError(Exception e, string sql)
     {
-        if (e is SqlError se) return se;
-        if (e is SqliteException sq) return Translate(sq);
-        Console.Error.WriteLine("stand-in failure on: " + sql + "\n" + e);
-        return new SqlError(50000, "SQL Server stand-in: " + e.Message);
+        var x = e as SqlError ?? (e is SqliteException sq ? Translate(sq) : null);
+        if (x == null)
+        {
+            Console.Error.WriteLine("stand-in failure on: " + sql + "\n" + e);
+            return new SqlError(50000, "SQL Server stand-in: " + e.Message);
+        }
+        Console.Error.WriteLine($"error {x.Number}: {x.Message} in: {(sql.Length > 300 ? sql.Substring(0, 300) + "..." : sql)}");
+        return x;
     }
 
     static SqlError Translate(SqliteException e)
@@ -165,7 +169,7 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
         else if (m.Contains("syntax error")) number = 102;
         m = m.Replace("SQLite Error " + e.SqliteErrorCode + ": ", "").Trim().TrimEnd('.');
         if (m.IndexOf(" - should this be", StringComparison.Ordinal) is int cut && cut > 0) m = m.Substring(0, cut);
-        return new SqlError(number, m.Length > 1 && m[0] == '\'' && m[^1] == '\'' ? m[1..^1] : m);
+        return new SqlError(number, m.Trim('\''));
     }
 
     bool Condition(Context ctx, List<Tok> cond)
