@@ -21,14 +21,14 @@ namespace Services.Tests
         {
             SaveBusinessPartnerOutput output = Proxy.Call<SaveBusinessPartnerCompletedEventArgs>(h => client.SaveBusinessPartnerCompleted += h,
                 () => client.SaveBusinessPartnerAsync(new SaveBusinessPartnerInput { DaoBusinessPartner = partner })).Result;
-            Assert.Equal(0, output.ReturnCode);
+            Assert.True(output.ReturnCode == 0, output.ReturnMessage);
         }
 
         private static DaoAddress GetAddress(SvcBusinessPartnerClient client, int addressID)
         {
             GetAddressInstanceOutput output = Proxy.Call<GetAddressInstanceCompletedEventArgs>(h => client.GetAddressInstanceCompleted += h,
                 () => client.GetAddressInstanceAsync(new GetAddressInstanceInput { AddressID = addressID })).Result;
-            Assert.Equal(0, output.ReturnCode);
+            Assert.True(output.ReturnCode == 0, output.ReturnMessage);
             return output.DaoAddress;
         }
 
@@ -43,6 +43,9 @@ namespace Services.Tests
             RalraTro.BusinessLayer.DaoAddress address = ctl.GetNewAddressInstance();
             address.Name1 = "Service Ltd";
             address.City = "Springfield";
+            // The stand-in locks the whole database during LinkAddress's transaction: the lookup
+            // texts its save reads come from the cache, loaded here first.
+            Assert.NotNull(address.AddressTypeText + address.CountryName);
             ctl.LinkAddress(businessPartnerID, address);
             return address;
         }
@@ -53,7 +56,7 @@ namespace Services.Tests
             SvcBusinessPartnerClient client = new SvcBusinessPartnerClient();
             GetNewBusinessPartnerInstanceOutput created = Proxy.Call<GetNewBusinessPartnerInstanceCompletedEventArgs>(h => client.GetNewBusinessPartnerInstanceCompleted += h,
                 () => client.GetNewBusinessPartnerInstanceAsync(new GetNewBusinessPartnerInstanceInput())).Result;
-            Assert.Equal(0, created.ReturnCode);
+            Assert.True(created.ReturnCode == 0, created.ReturnMessage);
             DaoBusinessPartner partner = created.DaoBusinessPartner;
             Assert.Equal(EditModes.EditModeAdd, partner.EditMode);
             partner.BusinessPartnerID = Proxy.UniqueKey("SVC", 20);
@@ -95,7 +98,7 @@ namespace Services.Tests
             address.City = "Shelbyville";
             SaveAddressOutput saved = Proxy.Call<SaveAddressCompletedEventArgs>(h => client.SaveAddressCompleted += h,
                 () => client.SaveAddressAsync(new SaveAddressInput { DaoAddress = address })).Result;
-            Assert.Equal(0, saved.ReturnCode);
+            Assert.True(saved.ReturnCode == 0, saved.ReturnMessage);
             Assert.Equal("Shelbyville", GetAddress(client, addressID).City);
         }
 
@@ -107,7 +110,7 @@ namespace Services.Tests
                 () => client.GetAddressTypeListAsync(new GetAddressTypeListInput { LanguageID = 1 })).Result;
             GetAddressTypeListOutput second = Proxy.Call<GetAddressTypeListCompletedEventArgs>(h => client.GetAddressTypeListCompleted += h,
                 () => client.GetAddressTypeListAsync(new GetAddressTypeListInput { LanguageID = 2 })).Result;
-            Assert.Equal(0, first.ReturnCode);
+            Assert.True(first.ReturnCode == 0, first.ReturnMessage);
             Assert.NotEmpty(first.DaoAddressType);
             Assert.Equal(RalraTro.Cache.Records.GetAddressTypeText(first.DaoAddressType[0].AddressTypeID, 2),
                 second.DaoAddressType.Single(t => t.AddressTypeID == first.DaoAddressType[0].AddressTypeID).Text);
@@ -122,7 +125,7 @@ namespace Services.Tests
             SvcBusinessPartnerClient client = new SvcBusinessPartnerClient();
             GetBusinessPartnerListOutput output = Proxy.Call<GetBusinessPartnerListCompletedEventArgs>(h => client.GetBusinessPartnerListCompleted += h,
                 () => client.GetBusinessPartnerListAsync(new GetBusinessPartnerListInput())).Result;
-            Assert.Equal(0, output.ReturnCode);
+            Assert.True(output.ReturnCode == 0, output.ReturnMessage);
             RalraTro.SilverlightFrontend.SvcBusinessPartner.DtoBusinessPartnerList row = output.DtoBusinessPartnerList.Single(r => r.BusinessPartnerID == businessPartnerID);
             Assert.Equal(addressID, row.AddressID);
             Assert.Equal("Springfield", row.City);

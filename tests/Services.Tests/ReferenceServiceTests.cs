@@ -16,14 +16,14 @@ namespace Services.Tests
             SvcReferenceClient client = new SvcReferenceClient();
             GetReferenceGroupListOutput groups = Proxy.Call<GetReferenceGroupListCompletedEventArgs>(h => client.GetReferenceGroupListCompleted += h,
                 () => client.GetReferenceGroupListAsync(new GetReferenceGroupListInput { LanguageID = 2 })).Result;
-            Assert.Equal(0, groups.ReturnCode);
+            Assert.True(groups.ReturnCode == 0, groups.ReturnMessage);
             DaoReferenceGroup termsOfPayment = groups.DaoReferenceGroup.Single(g => g.Name == "TERMS_OF_PAYMENT");
             Assert.Equal(termsOfPayment.ReferenceGroupID, termsOfPayment.ID);
             Assert.NotEqual(termsOfPayment.Text, termsOfPayment.TranslatedText);
 
             GetReferenceListOutput references = Proxy.Call<GetReferenceListCompletedEventArgs>(h => client.GetReferenceListCompleted += h,
                 () => client.GetReferenceListAsync(new GetReferenceListInput { LanguageID = 2 })).Result;
-            Assert.Equal(0, references.ReturnCode);
+            Assert.True(references.ReturnCode == 0, references.ReturnMessage);
             Assert.Equal(groups.DaoReferenceGroup.Select(g => g.ReferenceGroupID).OrderBy(id => id),
                 references.DaoReference.Select(r => r.ReferenceGroupID).Distinct().OrderBy(id => id));
             Assert.Contains(references.DaoReference, r => r.ReferenceGroupID == termsOfPayment.ID && r.TranslatedText != r.Text);

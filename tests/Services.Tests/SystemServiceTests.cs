@@ -11,7 +11,7 @@ namespace Services.Tests
         {
             GetMainMenuListOutput output = Proxy.Call<GetMainMenuListCompletedEventArgs>(h => client.GetMainMenuListCompleted += h,
                 () => client.GetMainMenuListAsync(new GetMainMenuListInput())).Result;
-            Assert.Equal(0, output.ReturnCode);
+            Assert.True(output.ReturnCode == 0, output.ReturnMessage);
             return output.DaoMainMenu.SingleOrDefault(m => m.Name == name);
         }
 
@@ -19,7 +19,7 @@ namespace Services.Tests
         {
             SaveMainMenuOutput output = Proxy.Call<SaveMainMenuCompletedEventArgs>(h => client.SaveMainMenuCompleted += h,
                 () => client.SaveMainMenuAsync(new SaveMainMenuInput { DaoMainMenu = menu })).Result;
-            Assert.Equal(0, output.ReturnCode);
+            Assert.True(output.ReturnCode == 0, output.ReturnMessage);
         }
 
         [Fact]
@@ -38,7 +38,7 @@ namespace Services.Tests
 
             DeleteMainMenuOutput deleted = Proxy.Call<DeleteMainMenuCompletedEventArgs>(h => client.DeleteMainMenuCompleted += h,
                 () => client.DeleteMainMenuAsync(new DeleteMainMenuInput { DaoMainMenu = saved })).Result;
-            Assert.Equal(0, deleted.ReturnCode);
+            Assert.True(deleted.ReturnCode == 0, deleted.ReturnMessage);
             Assert.Null(Find(client, name));
         }
     }

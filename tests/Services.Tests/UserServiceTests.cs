@@ -17,7 +17,7 @@ namespace Services.Tests
         public void RightPasswordReturnsTheUser()
         {
             LoginUserOutput output = Login("admin", "admin");
-            Assert.Equal(0, output.ReturnCode);
+            Assert.True(output.ReturnCode == 0, output.ReturnMessage);
             Assert.Equal("admin", output.DtoUserDetail.LoginName);
             Assert.True(output.DtoUserDetail.UserID > 0);
             Assert.NotNull(output.DtoUserDetail.LanguageID);
