@@ -59,6 +59,7 @@ partial class Database
             if (depth >= 1) cur.Add(t[i]);
         }
         var colDefs = new List<(Column col, string def)>();
+        long seed = 1;
         var pk = new List<string>();
         var tableConstraints = new List<string>();
         foreach (var item in items)
@@ -88,7 +89,12 @@ partial class Database
             for (; k < item.Count; k++)
             {
                 var x = item[k];
-                if (x.Is("IDENTITY")) { col.Identity = true; if (k + 1 < item.Count && item[k + 1].IsSym("(")) while (!item[k].IsSym(")")) k++; }
+                if (x.Is("IDENTITY"))
+                {
+                    col.Identity = true;
+                    if (k + 2 < item.Count && item[k + 1].IsSym("(") && item[k + 2].K == TK.Num) seed = long.Parse(item[k + 2].S);
+                    if (k + 1 < item.Count && item[k + 1].IsSym("(")) while (!item[k].IsSym(")")) k++;
+                }
                 else if (x.Is("NOT") && k + 1 < item.Count && item[k + 1].Is("NULL")) { col.Nullable = false; k++; }
                 else if (x.Is("PRIMARY")) { colPk = true; k++; }
                 else if (x.Is("UNIQUE")) colUnique = true;
@@ -118,7 +124,11 @@ partial class Database
             info.Columns.Add(col);
             colDefs.Add((col, def));
         }
-        foreach (var c in info.Columns) c.Key = pk.Any(p => string.Equals(p, c.Name, StringComparison.OrdinalIgnoreCase));
+        foreach (var c in info.Columns)
+        {
+            c.Key = pk.Any(p => string.Equals(p, c.Name, StringComparison.OrdinalIgnoreCase));
+            if (c.Key || c.Identity) c.Nullable = false;
+        }
         var identity = info.Columns.FirstOrDefault(c => c.Identity);
         var sql = new List<string>();
         foreach (var (col, def) in colDefs)
@@ -135,6 +145,7 @@ partial class Database
             sql.Add((identity != null ? "UNIQUE (" : "PRIMARY KEY (") + string.Join(", ", pk.Select(c => "\"" + c + "\"")) + ")");
         sql.AddRange(tableConstraints);
         Exec("CREATE TABLE " + name + " (" + string.Join(", ", sql) + ")");
+        if (identity != null && seed != 1) Exec($"INSERT INTO sqlite_sequence (name, seq) VALUES ('{key.Replace("'", "''")}', {seed - 1})");
         _tables[key] = info;
         Register(schema, tableName, "BASE TABLE", null, info);
     }
