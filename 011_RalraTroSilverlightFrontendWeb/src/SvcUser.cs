@@ -26,10 +26,9 @@ namespace RalraTro.SilverlightFrontend.Web
                 User user = new UserSet().LoginUser(input.LoginName, input.Password);
                 string languageCode = Convert.ToString(user.LanguageCode);
 
+                // UserID, LoginName and EmployeeID from the user's columns of the same name.
                 DtoUserDetail userDetail = new DtoUserDetail();
-                userDetail.UserID = Convert.ToInt32(user.UserID);
-                userDetail.LoginName = Convert.ToString(user.LoginName);
-                userDetail.EmployeeID = Convert.IsDBNull(user.EmployeeID) ? (int?)null : Convert.ToInt32(user.EmployeeID);
+                userDetail.LoadValues(user);
                 userDetail.LanguageID = Records.GetLanguageID(languageCode);
 
                 output.DtoUserDetail = userDetail;

@@ -20,6 +20,7 @@ namespace Services.Tests
             Assert.True(output.ReturnCode == 0, output.ReturnMessage);
             Assert.Equal("admin", output.DtoUserDetail.LoginName);
             Assert.True(output.DtoUserDetail.UserID > 0);
+            Assert.Null(output.DtoUserDetail.EmployeeID);
             Assert.NotNull(output.DtoUserDetail.LanguageID);
             Assert.NotEqual(System.Guid.Empty, output.LoginID);
             Assert.Contains("<", output.MainMenuXML);
