@@ -99,10 +99,18 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
     }
 
     static readonly HashSet<string> WriteWords = new(StringComparer.OrdinalIgnoreCase)
-        { "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "TRUNCATE", "EXEC", "EXECUTE", "BEGIN", "COMMIT", "ROLLBACK", "INTO" };
+        { "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "TRUNCATE", "EXEC", "EXECUTE", "COMMIT", "ROLLBACK", "INTO" };
 
     /// <summary>Whether T-SQL may write (or start a transaction): it holds a word that does.</summary>
-    public bool Writes(string sql) => Lexer.Tokenize(sql).Any(t => t.K == TK.Word && WriteWords.Contains(t.S));
+    public bool Writes(string sql) => Writes(Lexer.Tokenize(sql), 0);
+
+    public static bool Writes(List<Tok> t, int from)
+    {
+        for (int i = from; i < t.Count; i++)
+            if (t[i].K == TK.Word && (WriteWords.Contains(t[i].S) || (t[i].Is("BEGIN") && i + 1 < t.Count && (t[i + 1].Is("TRAN") || t[i + 1].Is("TRANSACTION")))))
+                return true;
+        return false;
+    }
 
     /// <summary>An SQL batch request.</summary>
     public void Batch(Session s, string sql, TdsWriter w)

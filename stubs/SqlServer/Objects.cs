@@ -233,7 +233,7 @@ partial class Database
         while (i < t.Count && !t[i].Is("AS")) i++;
         i++;
         p.Body = Parser.ParseBatch(t.GetRange(i, t.Count - i));
-        p.Writes = t.Skip(i).Any(x => x.K == TK.Word && WriteWords.Contains(x.S));
+        p.Writes = Writes(t, i);
         _procs[p.Name] = p;
     }
 
