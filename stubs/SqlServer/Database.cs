@@ -243,6 +243,7 @@ CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG nvarchar(128), TABLE_SCHE
             case "SET": Set(ctx, t); return;
             case "DECLARE": Declare(ctx, t); return;
             case "PRINT": case "USE": case "GRANT": case "BREAK": case "CONTINUE": return;
+            case "END": case "ELSE": throw new SqlError(156, $"Incorrect syntax near the keyword '{k}'.");
             case "RETURN":
             {
                 var r = NewRewriter(ctx);

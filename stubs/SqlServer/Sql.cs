@@ -133,8 +133,10 @@ static class Parser
             bool tryBlock = i < t.Count && t[i].Is("TRY");
             if (tryBlock) i++;
             var block = new Node { Kind = "block" };
-            while (i < t.Count && !t[i].Is("END"))
+            while (true)
             {
+                while (i < t.Count && t[i].IsSym(";")) i++;
+                if (i >= t.Count || t[i].Is("END")) break;
                 var child = ParseStatement(t, ref i);
                 if (child == null) break;
                 block.Body.Add(child);
