@@ -83,10 +83,16 @@ namespace BusinessLayer.Tests
             DaoAddress address = ctl.GetNewAddressInstance();
             address.Name1 = "Rolled back";
             db.BeginTransaction();
-            ctl.LinkAddress(bp.BusinessPartnerID, address);
-            Assert.NotNull(db.Transaction);
-            db.RollbackTransaction();
-            db.ClearTransaction();
+            try
+            {
+                ctl.LinkAddress(bp.BusinessPartnerID, address);
+                Assert.NotNull(db.Transaction);
+            }
+            finally
+            {
+                db.RollbackTransaction();
+                db.ClearTransaction();
+            }
 
             Assert.Empty(plain.GetAddressList(bp.BusinessPartnerID, EmptyInstancePosition.None));
             Assert.Null(plain.GetAddressInstance(address.AddressID, true));

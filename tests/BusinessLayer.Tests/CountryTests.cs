@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using RalraTro.BusinessLayer;
 using Xunit;
 
@@ -31,7 +33,14 @@ namespace BusinessLayer.Tests
         {
             List<DaoCountry> list = new CtlCountry().GetInstanceList(true, 2);
             Assert.Equal(0, list[0].CountryID);
-            Assert.Contains(list, c => c.CountryID > 0 && c.TranslatedText != c.Text);
+            Assert.Contains(list, c => c.CountryID == 1 && c.TranslatedText == "Deutschland");
+        }
+
+        [Fact]
+        public void CountrySetReadsTheCountryTableByLanguageCode()
+        {
+            DataTable table = new CountrySet().GetCountryTable("de");
+            Assert.Contains(table.Rows.Cast<DataRow>(), r => (int)r["CountryID"] == 1 && (string)r["Name"] == "Deutschland");
         }
     }
 }

@@ -94,9 +94,15 @@ namespace BusinessLayer.Tests
             DatabaseHandler db = new DatabaseHandler();
             CtlDoc ctl = new CtlDoc(ref db);
             db.BeginTransaction();
-            ctl.MarkAsPrinted(doc);
-            db.RollbackTransaction();
-            db.ClearTransaction();
+            try
+            {
+                ctl.MarkAsPrinted(doc);
+            }
+            finally
+            {
+                db.RollbackTransaction();
+                db.ClearTransaction();
+            }
 
             Assert.Equal(before, Stock());
             Assert.Equal(0, Movements(doc.DocID));
