@@ -103,6 +103,11 @@ namespace BusinessLayer.Tests
         {
             List<DaoAddressType> types = new CtlBusinessPartner().GetAddressTypeList(2);
             Assert.Contains(types, t => t.AddressTypeID == 1 && t.Text == "Rechnungsadresse");
+
+            // The services' way: the cached list, its language set on each entry.
+            List<DaoAddressType> cached = RalraTro.Cache.DataTableCache.Instance.GetInstanceList<DaoAddressType>();
+            DaoUtils.SetLanguage(cached, 2);
+            Assert.Contains(cached, t => t.ID == 2 && t.TranslatedText == "Lieferadresse");
         }
     }
 }
