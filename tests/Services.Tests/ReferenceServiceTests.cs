@@ -24,9 +24,10 @@ namespace Services.Tests
             GetReferenceListOutput references = Proxy.Call<GetReferenceListCompletedEventArgs>(h => client.GetReferenceListCompleted += h,
                 () => client.GetReferenceListAsync(new GetReferenceListInput { LanguageID = 2 })).Result;
             Assert.True(references.ReturnCode == 0, references.ReturnMessage);
-            Assert.Equal(groups.DaoReferenceGroup.Select(g => g.ReferenceGroupID).OrderBy(id => id),
-                references.DaoReference.Select(r => r.ReferenceGroupID).Distinct().OrderBy(id => id));
+            // Other tests may add groups without references: each reference belongs to a listed group.
+            Assert.All(references.DaoReference, r => Assert.Contains(groups.DaoReferenceGroup, g => g.ReferenceGroupID == r.ReferenceGroupID));
             Assert.Contains(references.DaoReference, r => r.ReferenceGroupID == termsOfPayment.ID && r.TranslatedText != r.Text);
+            Assert.Contains(references.DaoReference, r => r.ReferenceGroupID == groups.DaoReferenceGroup.Single(g => g.Name == "TERMS_OF_DELIVERY").ID);
         }
 
         [Fact]
