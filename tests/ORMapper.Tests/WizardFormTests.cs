@@ -80,7 +80,9 @@ namespace ORMapper.Tests
                 Assert.Contains("dbo.OrmItem_" + x, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.DoesNotContain("dbo.OrmItemView_" + x, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Contains("dbo.OrmItemView_" + x, tree.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
-                form.Close();
+                // Cancel closes the wizard, though the namespace box on the next page is still empty.
+                Ui.Find<Button>(wizard, "btnCancel").PerformClick();
+                Assert.True(form.IsDisposed);
             });
         }
 

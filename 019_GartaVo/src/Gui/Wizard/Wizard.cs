@@ -24,7 +24,7 @@ namespace Gui.Wizard {
 			btnCancel.CausesValidation = false;
 			btnBack.Click += (s, e) => Back();
 			btnNext.Click += (s, e) => Next();
-			btnCancel.Click += (s, e) => CloseForm();
+			btnCancel.Click += (s, e) => Cancel();
 			pnlButtons = new Panel();
 			pnlButtons.Name = "pnlButtons";
 			pnlButtons.Dock = DockStyle.Bottom;
@@ -119,6 +119,22 @@ namespace Gui.Wizard {
 		private void CloseForm() {
 			Form form = FindForm();
 			if (form != null) form.Close();
+		}
+
+		/// <summary>
+		/// Closes the form without the pages' validation: Mono validates every control of a closing
+		/// form, so an empty required box on any page would keep it open.
+		/// </summary>
+		private void Cancel() {
+			Form form = FindForm();
+			if (form == null) return;
+			FormClosingEventHandler skipValidation = (s, e) => e.Cancel = false;
+			form.FormClosing += skipValidation;
+			try {
+				form.Close();
+			} finally {
+				form.FormClosing -= skipValidation;
+			}
 		}
 
 		/// <summary>
