@@ -698,9 +698,8 @@ LEFT JOIN [ralraTro].[Address] ad ON ad.[AddressID] = bpa.[AddressID]
 LEFT JOIN [ralraTro].[AddressType] adt ON adt.[AddressTypeID] = ad.[AddressTypeID];
 GO
 
--- The address picker (014) reads AddressID as a string.
 CREATE VIEW [ralraTro].[viwAddressList] AS
-SELECT CAST(ad.[AddressID] AS nvarchar(20)) AS [AddressID], bp.[Matchcode],
+SELECT ad.[AddressID], bp.[Matchcode],
        ad.[Name1] AS [CompanyName1], ad.[Name2] AS [CompanyName2], ad.[Street], ad.[Zip], ad.[City]
 FROM [ralraTro].[Address] ad
 LEFT JOIN [ralraTro].[BusinessPartnerAddress] bpa ON bpa.[AddressID] = ad.[AddressID]

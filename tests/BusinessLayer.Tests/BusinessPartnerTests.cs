@@ -63,9 +63,9 @@ namespace BusinessLayer.Tests
             ctl.SaveAddress(list[0]);
             Assert.Equal("Shelbyville", ctl.GetAddressInstance(address.AddressID, false).City);
 
-            // The address picker's view shows it, with its key as text.
+            // The address picker's view shows it.
             DataTable view = new DirectAccess().Query("select * from [ralraTro].[viwAddressList]", "[Matchcode]='TESTPARTNER'", "order by [Matchcode]");
-            Assert.Contains(view.Rows.Cast<DataRow>(), r => (string)r["AddressID"] == address.AddressID.ToString());
+            Assert.Contains(view.Rows.Cast<DataRow>(), r => (int)r["AddressID"] == address.AddressID);
 
             ctl.DeleteAddress(list[0]);
             Assert.Empty(ctl.GetAddressList(bp.BusinessPartnerID, EmptyInstancePosition.None));

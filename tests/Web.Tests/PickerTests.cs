@@ -44,6 +44,10 @@ namespace Web.Tests
 
             Browser browser = OpenPicker("AddressPicker1", "P,Q");
             Assert.Contains("&#39;Page$2&#39;", browser.Html);
+            // Sorted on its key, newest first: the key sorts as a number.
+            browser.PostBack("AddressPicker1$gvwResults", "Sort$AddressID");
+            browser.PostBack("AddressPicker1$gvwResults", "Sort$AddressID");
+            Assert.Equal("Select$0", browser.FindRow("AddressPicker1", (firstID + 10).ToString())[0]);
             string[] row = browser.FindRow("AddressPicker1", "Q" + key + "00");
             Assert.Contains("Delete record " + firstID + " ?", row[2]);
             browser.PostBack("AddressPicker1$gvwResults", row[0]);
