@@ -195,6 +195,8 @@ namespace RalraTro.UI.Web.Controls
             pnlSearch.Visible = false;
 
             //abc
+            // With an ID its letter links post back asynchronously inside the update panel.
+            abc.ID = "abc";
             abc.LetterClicked += new EventHandler<LetterSelectedArgs>(abc_LetterClicked);
             pnlSearch.Controls.Add(abc);
 
