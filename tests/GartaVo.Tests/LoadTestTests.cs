@@ -32,6 +32,27 @@ namespace GartaVo.Tests
         }
 
         [Fact]
+        public void ExecuteTestMethod_PrintsAFailingLoopAndGoesOnWithTheNext()
+        {
+            var output = new StringWriter();
+            var console = Console.Out;
+            int completed = -1;
+            var method = new TestMethod(7, "NoSuchMethod", 2);
+            method.TestMethodComplete += (sender, thread) => completed = thread;
+            Console.SetOut(output);
+            try
+            {
+                method.ExecuteTestMethod();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Equal(2, output.ToString().Split('\n').Count(l => l.Contains("(loop") && l.Contains("ended with error")));
+            Assert.Equal(7, completed);
+        }
+
+        [Fact]
         public void StartTest_RejectsAnUnknownMethodBeforeStartingThreads()
         {
             var ex = Assert.Throws<Exception>(() => new TestStarter(1, 1).StartTest("NoSuchMethod"));
