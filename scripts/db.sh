@@ -11,7 +11,7 @@ mkdir -p "$RUN"
 # The stand-in's pid: the pid file's, or the one listening on the port (started by another shell).
 standin_pid() {
   local pid=""
-  [ -f "$RUN/db.pid" ] && kill -0 "$(cat "$RUN/db.pid")" 2>/dev/null && pid=$(cat "$RUN/db.pid")
+  [ -f "$RUN/db.pid" ] && grep -q SqlServerStandIn "/proc/$(cat "$RUN/db.pid")/cmdline" 2>/dev/null && pid=$(cat "$RUN/db.pid")
   if [ -z "$pid" ] && command -v ss >/dev/null; then
     pid=$(ss -ltnpH "sport = :$PORT" 2>/dev/null | grep -o 'pid=[0-9]*' | head -1 | cut -d= -f2)
     [ -n "$pid" ] && ! grep -q SqlServerStandIn "/proc/$pid/cmdline" 2>/dev/null && pid=""

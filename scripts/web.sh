@@ -26,8 +26,9 @@ fillbin() {
 }
 
 stop() {
-  [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null
-  [ -f "$RUN/fastcgi.pid" ] && kill "$(cat "$RUN/fastcgi.pid")" 2>/dev/null
+  # A pid file can outlive its process (pids are reused): kill only what is still ours.
+  [ -f "$RUN/nginx.pid" ] && grep -q nginx "/proc/$(cat "$RUN/nginx.pid")/cmdline" 2>/dev/null && kill "$(cat "$RUN/nginx.pid")"
+  [ -f "$RUN/fastcgi.pid" ] && grep -q fastcgi-mono-server "/proc/$(cat "$RUN/fastcgi.pid")/cmdline" 2>/dev/null && kill "$(cat "$RUN/fastcgi.pid")"
   rm -f "$RUN/fastcgi.pid"
   return 0
 }
