@@ -275,14 +275,17 @@ ORDER BY PrMe.[Sort], PrMe.[ProductMeasureID]
 GO
 -- @returnAll = 0 gives only the top-level groups.
 CREATE PROCEDURE [ralraTro].[uspGetArticleGroupTable] @languageCode nvarchar(4) = NULL, @returnAll bit = 1 AS
-SELECT PrGr.[ProductGroupID] AS [ArticleGroupID], PrGr.[Name], PrGr.[Text], CONCAT(PrGr.[Name], N' ', PrGr.[Text]) AS [NameAndText]
+SELECT PrGr.[ProductGroupID] AS [ArticleGroupID], PrGr.[Name], COALESCE(PrGrTr.[Text], PrGr.[Text]) AS [Text], CONCAT(PrGr.[Name], N' ', COALESCE(PrGrTr.[Text], PrGr.[Text])) AS [NameAndText]
 FROM [ralraTro].[ProductGroup] PrGr
+LEFT JOIN [ralraTro].[ProductGroupTranslation] PrGrTr ON PrGrTr.[ProductGroupID] = PrGr.[ProductGroupID]
+    AND PrGrTr.[LanguageID] = (SELECT La.[LanguageID] FROM [Localization].[Language] La WHERE La.[LanguageCode] = @languageCode)
 WHERE @returnAll = 1 OR PrGr.[ParentGroupID] IS NULL
 ORDER BY PrGr.[Sort], PrGr.[ProductGroupID]
 GO
 CREATE PROCEDURE [ralraTro].[uspGetProductGroupTable] @languageID int = NULL, @returnAll bit = 1 AS
-SELECT PrGr.[ProductGroupID], PrGr.[Name], PrGr.[Text], CONCAT(PrGr.[Name], N' ', PrGr.[Text]) AS [NameAndText]
+SELECT PrGr.[ProductGroupID], PrGr.[Name], COALESCE(PrGrTr.[Text], PrGr.[Text]) AS [Text], CONCAT(PrGr.[Name], N' ', COALESCE(PrGrTr.[Text], PrGr.[Text])) AS [NameAndText]
 FROM [ralraTro].[ProductGroup] PrGr
+LEFT JOIN [ralraTro].[ProductGroupTranslation] PrGrTr ON PrGrTr.[ProductGroupID] = PrGr.[ProductGroupID] AND PrGrTr.[LanguageID] = @languageID
 WHERE @returnAll = 1 OR PrGr.[ParentGroupID] IS NULL
 ORDER BY PrGr.[Sort], PrGr.[ProductGroupID]
 GO

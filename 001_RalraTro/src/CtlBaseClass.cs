@@ -280,7 +280,7 @@ namespace RalraTro
         /// </summary>
         /// <param name="columnNames"></param>
         /// <param name="vals"></param>
-        private void WriteValues<T>(T instance, string[] columnNames, object[] vals) where T: DaoBaseClass {
+        protected void WriteValues<T>(T instance, string[] columnNames, object[] vals) where T: DaoBaseClass {
             // Writes the given columns straight to the row. Property values, change tracking and
             // EditMode are not touched. vals must be at least as long as columnNames. No entry may
             // name a key column, because AddPKs adds a parameter with the same name.

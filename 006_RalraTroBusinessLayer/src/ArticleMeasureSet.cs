@@ -92,7 +92,8 @@ namespace RalraTro.BusinessLayer
 
 			foreach (System.Data.DataRow dr in dt.Rows)
 			{
-				ArticleMeasure instance = (ArticleMeasure)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(ArticleMeasure));
+				ArticleMeasure instance = new ArticleMeasure();
+				instance.LoadDataRow(dr);
 				list.Add(instance);
 
 			}//foreach

@@ -246,8 +246,8 @@ namespace RalraTro.BusinessLayer
 
         /// <summary>
         /// Books stock and logs movements only while StockUpdated is false. The print counter is
-        /// raised on every call. The flags are set on the instance only, so the caller has to save
-        /// it for them to persist.
+        /// raised on every call. The flags are set on the instance and written to its row in the
+        /// same transaction (only those three columns).
         /// </summary>
         public void MarkAsPrinted(DaoDoc instance)
         {
@@ -298,6 +298,8 @@ namespace RalraTro.BusinessLayer
                 instance.StockUpdated = true;
                 instance.PrintoutOk = true;
                 instance.PrintCounter = DataConversion.CInt(instance.PrintCounter) + 1;
+                WriteValues(instance, new string[] { "StockUpdated", "PrintoutOk", "PrintCounter" },
+                    new object[] { instance.StockUpdated, instance.PrintoutOk, instance.PrintCounter });
 
                 if (transactionStartet) _dbHandler.CommitTransaction();
             }

@@ -182,7 +182,7 @@ namespace RalraTro.BusinessLayer
 
         if (instance.EmployeeID > 0)
         {
-          employee = this.GetEmployee(instance.EmployeeID, false);
+          employee = this.GetEmployee(instance.EmployeeID, true);
         }
         else
         {

@@ -61,7 +61,8 @@ namespace RalraTro.BusinessLayer
             DataTable dt = Select(q, where, sort);
             foreach (DataRow dr in dt.Rows)
             {
-                Employee i = (Employee)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(Employee));
+                Employee i = new Employee();
+                i.LoadDataRow(dr);
                 lst.Add(i);
             }
             if (addEmptyInstance)

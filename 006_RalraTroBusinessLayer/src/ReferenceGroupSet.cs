@@ -74,7 +74,8 @@ namespace RalraTro.BusinessLayer
 
             foreach (DataRow dr in dt.Rows)
             {
-                ReferenceGroup poco = (ReferenceGroup)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(ReferenceGroup));
+                ReferenceGroup poco = new ReferenceGroup();
+                poco.LoadDataRow(dr);
                 ret.Add(poco);
             }
             // The blank entry goes last, after the sorted rows, for example to serve as an empty

@@ -98,15 +98,16 @@ namespace RalraTro.BusinessLayer
 		/// <returns>A list of Reference.</returns>
 		public System.Collections.Generic.List<Reference> GetInstanceList(string where, string sort, bool addEmptyInstance)
 		{
-			// Every column is read, so each row must map onto Reference through DataRow2Instance
-			// by column name.
+			// Every column is read, so each row loads into Reference through LoadDataRow by
+			// column name.
 			string sql = "SELECT * FROM " + TableHandler.ComposeFullTableName(null, "ralraTro", "Reference");
 			System.Collections.Generic.List<Reference> list = new System.Collections.Generic.List<Reference>();
 			System.Data.DataTable dt = this.Select(sql, where, sort);
 
 			foreach (System.Data.DataRow dr in dt.Rows)
 			{
-				Reference instance = (Reference)Reflection.MapDataRow2InstanceByPropertName(dr, typeof(Reference));
+				Reference instance = new Reference();
+				instance.LoadDataRow(dr);
 				list.Add(instance);
 
 			}//foreach

@@ -77,7 +77,7 @@ namespace RalraTro.SilverlightFrontend.Web
                 {
                     // Nothing is copied back into the output; on success the caller receives an
                     // output that only signals that no exception was recorded.
-                    ctlBusinessPartner.SaveInstance(input.DaoBusinessPartner);
+                    ctlBusinessPartner.SaveInstance<DaoBusinessPartner>(input.DaoBusinessPartner, true);
                 }
                 catch (Exception ex)
                 {
@@ -119,7 +119,7 @@ namespace RalraTro.SilverlightFrontend.Web
             {
                 try
                 {
-                    ctlBusinessPartner.SaveAddress(input.DaoAddress);
+                    ctlBusinessPartner.SaveInstance<DaoAddress>(input.DaoAddress, true);
                 }
                 catch (Exception ex)
                 {

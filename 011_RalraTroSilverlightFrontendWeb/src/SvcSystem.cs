@@ -43,7 +43,7 @@ namespace RalraTro.SilverlightFrontend.Web
             {
                 try
                 {
-                    ctlMainMenu.SaveInstance(input.DaoMainMenu);
+                    ctlMainMenu.SaveInstance<DaoMainMenu>(input.DaoMainMenu, true);
                 }
                 catch (Exception ex)
                 {

@@ -18,7 +18,7 @@ namespace RalraTro.UI.Web.BusinessLayer {
         public Page GetObject(int pageID, bool throwException) {
             try {
                 Page results = new Page();
-                results.LoadRecord(ref _dbHandler, "[PageID]=" + pageID.ToString(), true);
+                results.LoadRecord(ref _dbHandler, "[PageID]=" + pageID.ToString(), false);
                 return results;
             } catch (Exception) {
                 if (throwException)

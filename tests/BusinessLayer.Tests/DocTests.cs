@@ -73,6 +73,14 @@ namespace BusinessLayer.Tests
             Assert.Equal(before - 2f, Stock());
             Assert.Equal(1, Movements(doc.DocID));
 
+            // Re-read, the document stays printed: printing it again books nothing and counts on.
+            DaoDoc read = ctl.GetInstance(Mandator, InvoiceType, doc.DocID, true);
+            Assert.True(read.StockUpdated && read.PrintoutOk);
+            Assert.Equal(1, read.PrintCounter);
+            ctl.MarkAsPrinted(read);
+            Assert.Equal(before - 2f, Stock());
+            Assert.Equal(2, ctl.GetInstance(Mandator, InvoiceType, doc.DocID, true).PrintCounter);
+
             ctl.DeleteInstance(Mandator, InvoiceType, doc.DocID);
             Assert.Equal(before, Stock());
             Assert.Equal(0, Movements(doc.DocID));
@@ -106,6 +114,7 @@ namespace BusinessLayer.Tests
 
             Assert.Equal(before, Stock());
             Assert.Equal(0, Movements(doc.DocID));
+            Assert.Null(new CtlDoc().GetInstance(Mandator, InvoiceType, doc.DocID, true).PrintCounter);
         }
 
         [Fact]

@@ -59,6 +59,12 @@ namespace BusinessLayer.Tests
             Assert.Throws<AException>(() => ctl.GetPerson(-1, false));
             Assert.Null(ctl.GetEmployee(-1, false));
             Assert.Throws<AException>(() => ctl.DeleteEmployee(-1));
+
+            DtoEmployeePerson missing = ctl.GetNewEmployeePerson();
+            missing.EmployeeID = int.MaxValue;
+            missing.Surname = Db.UniqueKey("Missing", 30);
+            Assert.Equal(AException.ERR_RECORD_NOT_FOUND, Assert.Throws<AException>(() => ctl.SaveEmployeePerson(missing)).MessageCode);
+            Assert.Null(Db.Scalar("select [PersonID] from [ralraTro].[Person] where [Surname]=@p0", missing.Surname));
         }
     }
 }

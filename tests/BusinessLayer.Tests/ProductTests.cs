@@ -62,7 +62,8 @@ namespace BusinessLayer.Tests
             Assert.True(group.ProductGroupID > 0);
             Assert.Equal("Test group", ctl.GetInstance(group.ProductGroupID, true).Text);
 
-            Assert.Contains(ctl.GetInstanceList(2, EmptyInstancePosition.None), g => g.ProductGroupID == 1);
+            Assert.Contains(ctl.GetInstanceList(2, EmptyInstancePosition.None), g => g.ProductGroupID == 1 && g.Text == "Allgemein");
+            Assert.Equal("GENERAL Allgemein", Repository.GetArticleGroupTable("de").Select("[ArticleGroupID]=1")[0]["NameAndText"]);
 
             ctl.DeleteInstance(group.ProductGroupID);
             Assert.Null(ctl.GetInstance(group.ProductGroupID, false));

@@ -63,6 +63,7 @@ namespace BusinessLayer.Tests
             ReferenceGroupSet set = new ReferenceGroupSet();
             List<ReferenceGroup> list = set.GetInstanceList(null, "order by [ReferenceGroupID]");
             Assert.Equal(DaoReferenceGroup.TERMS_OF_PAYMENT, list[0].Name);
+            Assert.Equal(1, DataConversion.CInt(list[0].ReferenceGroupID));
 
             ReferenceGroup group = set.GetNewInstance();
             string name = Db.UniqueKey("SET", 80);

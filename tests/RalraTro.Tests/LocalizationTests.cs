@@ -40,6 +40,29 @@ namespace RalraTro.Tests
         }
 
         [Fact]
+        public void LanguageSet_ListsLanguagesWithTheirKeyAndSavesThemAsUpdates()
+        {
+            LanguageSet set = new LanguageSet();
+            List<Language> listed = set.GetInstanceList("en");
+            Assert.Equal(2, Convert.ToInt32(listed.Find(l => Convert.ToString(l.LanguageCode) == "de").LanguageID));
+            Language en = listed.Find(l => Convert.ToString(l.LanguageCode) == "en");
+            Assert.Equal(1, Convert.ToInt32(en.LanguageID));
+
+            object name = en.Name;
+            en.Name = "English (changed)";
+            try
+            {
+                set.SaveInstance(en);
+                Assert.Equal("English (changed)", set.GetInstance(1, false).Name);
+            }
+            finally
+            {
+                en.Name = name;
+                set.SaveInstance(en);
+            }
+        }
+
+        [Fact]
         public void CtlCountry_ListsInTheLanguageAndSavesUpdatesAndDeletes()
         {
             CtlCountry ctl = new CtlCountry();

@@ -43,6 +43,9 @@ namespace Services.Tests
             RalraTro.BusinessLayer.DaoAddress address = ctl.GetNewAddressInstance();
             address.Name1 = "Service Ltd";
             address.City = "Springfield";
+            address.AddressTypeID = 2;
+            address.CountryID = 3;
+            address.Email = "service@example.org";
             // The stand-in locks the whole database during LinkAddress's transaction: the lookup
             // texts its save reads come from the cache, loaded here first.
             Assert.NotNull(address.AddressTypeText + address.CountryName);
@@ -62,6 +65,8 @@ namespace Services.Tests
             partner.BusinessPartnerID = Proxy.UniqueKey("SVC", 20);
             partner.Matchcode = "NEW PARTNER";
             partner.IsSupplier = true;
+            partner.IsClient = true;
+            partner.Homepage = "www.example.org";
             SavePartner(client, partner);
 
             GetBusinessPartnerInstanceOutput output;
@@ -70,10 +75,15 @@ namespace Services.Tests
             Assert.True(read.IsSupplier);
             Assert.Equal(EditModes.EditModeUpdate, read.EditMode);
 
-            // Saved again in update mode: the changed column is written to the same row.
+            // Saved again in update mode: the changed columns are written to the same row, changes to a default value too.
             read.Matchcode = "CHANGED PARTNER";
+            read.IsClient = false;
+            read.Homepage = null;
             SavePartner(client, read);
-            Assert.Equal("CHANGED PARTNER", GetPartner(client, partner.BusinessPartnerID, out output).Matchcode);
+            read = GetPartner(client, partner.BusinessPartnerID, out output);
+            Assert.Equal("CHANGED PARTNER", read.Matchcode);
+            Assert.False(read.IsClient);
+            Assert.Null(read.Homepage);
         }
 
         [Fact]
@@ -96,10 +106,17 @@ namespace Services.Tests
             DaoAddress address = GetAddress(client, addressID);
             Assert.Equal("Springfield", address.City);
             address.City = "Shelbyville";
+            address.AddressTypeID = 1;
+            address.CountryID = 1;
+            address.Email = null;
             SaveAddressOutput saved = Proxy.Call<SaveAddressCompletedEventArgs>(h => client.SaveAddressCompleted += h,
                 () => client.SaveAddressAsync(new SaveAddressInput { DaoAddress = address })).Result;
             Assert.True(saved.ReturnCode == 0, saved.ReturnMessage);
-            Assert.Equal("Shelbyville", GetAddress(client, addressID).City);
+            address = GetAddress(client, addressID);
+            Assert.Equal("Shelbyville", address.City);
+            Assert.Equal(1, address.AddressTypeID);
+            Assert.Equal(1, address.CountryID);
+            Assert.Null(address.Email);
         }
 
         [Fact]

@@ -27,14 +27,19 @@ namespace Services.Tests
         {
             SvcSystemClient client = new SvcSystemClient();
             string name = Proxy.UniqueKey("MENU", 20);
-            Save(client, new DaoMainMenu { Name = name, Text = "Entry", NavigateUrl = "~/Entry.aspx", Sort = 99 });
+            Save(client, new DaoMainMenu { Name = name, Text = "Entry", NavigateUrl = "~/Entry.aspx", ParentMenuID = 1, Sort = 99 });
 
             DaoMainMenu saved = Find(client, name);
             Assert.Equal("Entry", saved.Text);
             Assert.Equal(EditModes.EditModeUpdate, saved.EditMode);
             saved.Text = "Changed entry";
+            saved.ParentMenuID = null;
+            saved.Sort = null;
             Save(client, saved);
-            Assert.Equal("Changed entry", Find(client, name).Text);
+            DaoMainMenu moved = Find(client, name);
+            Assert.Equal("Changed entry", moved.Text);
+            Assert.Null(moved.ParentMenuID);
+            Assert.Null(moved.Sort);
 
             DeleteMainMenuOutput deleted = Proxy.Call<DeleteMainMenuCompletedEventArgs>(h => client.DeleteMainMenuCompleted += h,
                 () => client.DeleteMainMenuAsync(new DeleteMainMenuInput { DaoMainMenu = saved })).Result;

@@ -81,6 +81,11 @@ namespace Web.Tests
             pages.InsertMethod(pageName);
             int pageID = Convert.ToInt32(Scalar("select [PageID] from [UI_Web].[Page] where [PageName]=@p0", pageName));
             Assert.Equal(pageName, Convert.ToString(pages.GetObject(pageID, true).PageName));
+            object pageCount = Scalar("select count(*) from [UI_Web].[Page]");
+            Assert.Null(pages.GetObject(-1, false));
+            Assert.Throws<AException>(() => pages.GetObject(-1, true));
+            Assert.Throws<AException>(() => pages.UpdateMethod(-1, UniqueName("X")));
+            Assert.Equal(pageCount, Scalar("select count(*) from [UI_Web].[Page]"));
 
             var pageControls = new PageControlSet();
             pageControls.Update(pageID, controlID, null);

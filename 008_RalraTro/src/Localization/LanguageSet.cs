@@ -49,7 +49,9 @@ namespace RalraTro.Localization
 			DataTable data = Repository.GetLanguageTable(languageCode);
 			foreach(DataRow row in data.Rows)
 			{
-				result.Add((Language)(Reflection.MapDataRow2InstanceByPropertName(row,typeof(Language))));
+				Language language = new Language();
+				language.LoadDataRow(row);
+				result.Add(language);
 			}
 			return result;
 		}
