@@ -255,7 +255,7 @@ namespace RalraTro
 				}
 				catch (Exception)
 				{
-					DataAdapter.Fill(ds);
+					throw;
 				}
 			}
 			catch (Exception)
