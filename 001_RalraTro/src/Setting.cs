@@ -33,10 +33,11 @@ namespace RalraTro
             {
                 if(_instance==null) 
                 {
-                    _instance = new Setting();
-                    // _instance is assigned before Init runs. If Init throws, later calls get this
-                    // instance holding only the records read so far.
-                    _instance.Init();
+                    Setting instance = new Setting();
+                    // _instance is assigned only after Init completes, so a failed read is
+                    // retried on the next call.
+                    instance.Init();
+                    _instance = instance;
                 }
                 return _instance;
             }
