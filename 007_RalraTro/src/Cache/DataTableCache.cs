@@ -157,12 +157,15 @@ namespace RalraTro.Cache
             object container;
             // On a miss, every row for T is loaded and stored. Later calls return the same list
             // object, so changes a caller makes to it change the cache.
-            if(!_container.TryGetValue(typeName, out container))
+            lock (_container)
             {
-                using (CtlCache ctlr = new CtlCache(ref _dbHandler))
+                if(!_container.TryGetValue(typeName, out container))
                 {
-                    container = ctlr.GetInstanceList<T>();
-                    _container.Add(typeName, container);
+                    using (CtlCache ctlr = new CtlCache(ref _dbHandler))
+                    {
+                        container = ctlr.GetInstanceList<T>();
+                        _container.Add(typeName, container);
+                    }
                 }
             }
             // The cast assumes the entry under this name was stored as a List<T>.
@@ -175,12 +178,15 @@ namespace RalraTro.Cache
             List<T> list = new List<T>();
             object container;
             // DTO lists share one dictionary with DAO lists, and both are keyed by type name.
-            if (!_container.TryGetValue(typeName, out container))
+            lock (_container)
             {
-                using (CtlCache ctlr = new CtlCache(ref _dbHandler))
+                if (!_container.TryGetValue(typeName, out container))
                 {
-                    container = ctlr.GetDtoInstanceList<T>();
-                    _container.Add(typeName, container);
+                    using (CtlCache ctlr = new CtlCache(ref _dbHandler))
+                    {
+                        container = ctlr.GetDtoInstanceList<T>();
+                        _container.Add(typeName, container);
+                    }
                 }
             }
             return (List<T>)container;
