@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data;
+using System.Runtime.CompilerServices;
 
 using RalraTro.Utils;
 
@@ -73,6 +74,7 @@ namespace RalraTro.Cache
 
 
         //--PRODUCT MEASURE
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetProductMeasureTableP(int languageID)
         {
             // Reload when empty or loaded for another language; switching languages back and forth
@@ -99,6 +101,7 @@ namespace RalraTro.Cache
 
 
         //--ADDRESS_TYPE
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetAddressTypeTableP(int languageID)
         {
             if ((_addressTypeTable == null) || (_addressTypeTableLanguageID != languageID))
@@ -135,6 +138,7 @@ namespace RalraTro.Cache
 
 
         //--DOC_TYPE
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetDocTypeTableP(int languageID)
         {
             if ((_docTypeTable == null) || (_docTypeTableLanguageID != languageID))
@@ -168,6 +172,7 @@ namespace RalraTro.Cache
 
 
         //--PRODUCT GROUP
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetProductGroupTableP(int languageID)
         {
             if ((_productGroupTable == null) || (_productGroupTableLanguageID != languageID))
@@ -190,6 +195,7 @@ namespace RalraTro.Cache
 
 
         //--PRODUCT
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetProductModelTableP(int languageID)
         {
             if ((_productModelTable == null) || (_productModelTableLanguageID != languageID))
@@ -211,6 +217,7 @@ namespace RalraTro.Cache
 
 
         //--COUNTRY
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetCountryTableP(int languageID)
         {
             if ((_countryTable == null) || (_countryTableLanguageID != languageID))
@@ -258,6 +265,7 @@ namespace RalraTro.Cache
         }
 
         //--LANGUAGE
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetLanguageTableP(int languageID)
         {
             if ((_languageTable == null) || (_languageTableLanguageID != languageID))
@@ -278,6 +286,7 @@ namespace RalraTro.Cache
         }
 
         //--GENERIC REFERENCE-DATA-TABLE
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetReferenceTableP(int referenceGroupID, int languageID)
         {
                 // This list is not cached: every call runs the procedure again.
@@ -294,6 +303,7 @@ namespace RalraTro.Cache
             return ds.Tables[0];
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected System.Data.DataTable GetReferenceGroupTableP(int languageID)
         {
             if ((_referenceGroupTable == null) || (_referenceGroupTableLanguageID != languageID))
