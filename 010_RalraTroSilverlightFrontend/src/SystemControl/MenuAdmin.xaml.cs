@@ -74,8 +74,12 @@ namespace RalraTro.SilverlightFrontend.SystemControl
 
         private void proxy_SaveMainMenuCompleted(object sender, SaveMainMenuCompletedEventArgs e)
         {
-            // Only the return code is checked; a transport error leaves Result unavailable.
-            if (e.Result.ReturnCode == 0)
+            // A transport error is reported first, as it leaves Result unavailable.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else if (e.Result.ReturnCode == 0)
             {
                 // On success the form leaves edit mode; on failure it stays open and the service
                 // message is shown.
@@ -109,7 +113,11 @@ namespace RalraTro.SilverlightFrontend.SystemControl
 
         private void proxy_DeleteMainMenuCompleted(object sender, DeleteMainMenuCompletedEventArgs e)
         {
-            if (e.Result.ReturnCode == 0)
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else if (e.Result.ReturnCode == 0)
             {
                 dtfDetail.CancelEdit();
             }
