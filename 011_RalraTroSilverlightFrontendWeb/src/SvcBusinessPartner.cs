@@ -17,6 +17,8 @@ namespace RalraTro.SilverlightFrontend.Web
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
     public class SvcBusinessPartner
     {
+        private static readonly object businessPartnerListLock = new object();
+
         [OperationContract]
         public ServiceTransferObject.GetBusinessPartnerInstanceOutput
             GetBusinessPartnerInstance(ServiceTransferObject.GetBusinessPartnerInstanceInput input)
@@ -156,9 +158,9 @@ namespace RalraTro.SilverlightFrontend.Web
         public ServiceTransferObject.GetBusinessPartnerListOutput
             GetBusinessPartnerList(ServiceTransferObject.GetBusinessPartnerListInput input)
         {
-            // Serialises calls on this service instance only; other instances can still run the
-            // query at the same time.
-            lock (this)
+            // Serialises calls across all service instances, so only one runs the query on the
+            // shared connection at a time.
+            lock (businessPartnerListLock)
             {
                 ServiceTransferObject.GetBusinessPartnerListOutput output =
                     new ServiceTransferObject.GetBusinessPartnerListOutput();
