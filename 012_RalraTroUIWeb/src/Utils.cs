@@ -53,7 +53,13 @@ namespace RalraTro.UI.Web
                         {
                             PropertyInfo pi = Reflection.GetPropertyInfo(instance.GetType(), dpl.PropertyName, ignoreException);
                             if (pi != null)
-                                dpl.SelectedValue = Convert.ToString(pi.GetValue(instance, null));
+                            {
+                                String value = Convert.ToString(pi.GetValue(instance, null));
+                                if (dpl.Items.FindByValue(value) != null)
+                                    dpl.SelectedValue = value;
+                                else
+                                    dpl.ClearSelection();
+                            }
                         }
                         break;
                 }
@@ -169,7 +175,8 @@ namespace RalraTro.UI.Web
             {
                 ADropDownList dpl = new ADropDownList();
                 dpl.ID = "dpl" + pi.Name;
-                dpl.PropertyName = pi.Name;
+                if (pi.CanWrite) //Only Porperties with setter
+                    dpl.PropertyName = pi.Name;
                 // Other data source types add no control to the placeholder.
                 switch (dsa.DataSourceType)
                 {
