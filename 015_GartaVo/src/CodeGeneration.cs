@@ -92,7 +92,7 @@ namespace GartaVo
                     // Only non-string value types get "?" for nullable columns, since a string
                     // property can already hold null. A nullable int column gives "Int32?", a
                     // nullable nvarchar stays "String".
-                    if (dc.AllowDBNull && propertyType != "String")
+                    if (dc.AllowDBNull && dc.DataType.IsValueType)
                         propertyType += "?";
                     bool isPrimaryKey = false;
                     foreach (DataColumn cu in primaryKeys)
@@ -139,10 +139,11 @@ namespace GartaVo
                         // A column that does not allow null gets a minimum length of 1, so an
                         // empty string fails validation; a nullable column allows length 0.
                         // MaxLength is copied as read from the schema, e.g. 50 gives
-                        // "[StringLength(50, MinimumLength = 1)]".
+                        // "[StringLength(50, MinimumLength = 1)]"; an unbounded -1 is written as
+                        // Int32.MaxValue.
                         if (!dc.AllowDBNull)
                             minLen = 1;
-                        sb.Append("\t[StringLength("+dc.MaxLength.ToString() + ", MinimumLength = " + minLen.ToString() + ")]\n");
+                        sb.Append("\t[StringLength("+(dc.MaxLength < 0 ? Int32.MaxValue : dc.MaxLength).ToString() + ", MinimumLength = " + minLen.ToString() + ")]\n");
                     }
                     // A column gets [Key()] when it is either an identity or part of the primary
                     // key, so an identity column outside the key is still marked as a key.
@@ -252,7 +253,7 @@ namespace GartaVo
                     string propertyType = dc.DataType.Name;
                     // Nullable value columns become nullable types, matching the rule in the Dao
                     // class.
-                    if (dc.AllowDBNull && propertyType != "String")
+                    if (dc.AllowDBNull && dc.DataType.IsValueType)
                         propertyType += "?";
                     bool isPrimaryKey = false;
                     foreach (DataColumn cu in primaryKeys)
