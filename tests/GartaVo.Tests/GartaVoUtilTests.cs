@@ -247,6 +247,12 @@ namespace GartaVo.Tests
             list[0].KeyValue = "1"; list[1].KeyValue = "3"; list[2].KeyValue = "2";
             list.Sort(comparer);
             Assert.Equal(new[] { "3", "2", "1" }, list.Select(s => s.KeyValue));
+
+            // a property of another type gets a comparer for that type
+            comparer.SetPropertyAndDirection(TypeDescriptor.GetProperties(typeof(DaoSetting))["SettingID"], ListSortDirection.Ascending);
+            list[0].SettingID = 2; list[1].SettingID = 3; list[2].SettingID = 1;
+            list.Sort(comparer);
+            Assert.Equal(new[] { 1, 2, 3 }, list.Select(s => s.SettingID));
         }
 
         [Fact]

@@ -7,7 +7,7 @@ namespace GartaVo.Collections.Generic
 {
     public class PropertyComparer<T> : IComparer<T>
     {
-		private readonly System.Collections.IComparer comparer;
+		private System.Collections.IComparer comparer;
 		private PropertyDescriptor propertyDescriptor;
 		private int reverse;
 
@@ -29,6 +29,8 @@ namespace GartaVo.Collections.Generic
 		private void SetPropertyDescriptor(PropertyDescriptor descriptor)
 		{
 			this.propertyDescriptor = descriptor;
+			Type comparerForPropertyType = typeof(Comparer<>).MakeGenericType(descriptor.PropertyType);
+			this.comparer = (System.Collections.IComparer)comparerForPropertyType.InvokeMember("Default", BindingFlags.Static | BindingFlags.GetProperty | BindingFlags.Public, null, null, null);
 		}
 
 		private void SetListSortDirection(ListSortDirection direction)
