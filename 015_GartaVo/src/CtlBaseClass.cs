@@ -424,6 +424,12 @@ namespace GartaVo
 
         public void SetDatabaseHandler(ref DatabaseHandler dbHandler)
         {
+            if (!ReferenceEquals(_dbHandler, dbHandler))
+            {
+                if (disposeDbHandler && _dbHandler != null)
+                    _dbHandler.Dispose();
+                disposeDbHandler = false;
+            }
             _dbHandler = dbHandler;
         }
 

@@ -148,6 +148,10 @@ namespace GartaVo.Tests
 
                 db.BeginTransaction();
                 SaveNewSetting(ctl, committed, "y");
+                // a controller handed the shared handler leaves it and its transaction open when disposed
+                DatabaseHandler shared = db;
+                using (var other = new CtlApplicationSetting())
+                    other.SetDatabaseHandler(ref shared);
                 db.CommitTransaction();
                 db.ClearTransaction();
             }
