@@ -47,10 +47,11 @@ namespace GartaVo
             get
             {
                 // Login name "ADMIN" matches in any letter case. A role named SystemAdmin in any
-                // case also grants admin. LoginName must not be null here.
-                return LoginName.Equals("ADMIN", System.StringComparison.OrdinalIgnoreCase) 
+                // case also grants admin. A null LoginName does not match "ADMIN".
+                return string.Equals(LoginName, "ADMIN", System.StringComparison.OrdinalIgnoreCase) 
                     || SearchRole("SystemAdmin");
             }
+            private set { }
         }
 
         /// <summary>
@@ -64,6 +65,7 @@ namespace GartaVo
                 // Only LoginName is checked; UserID and LoginID play no part.
                 return !string.IsNullOrEmpty(LoginName); 
             }
+            private set { }
         }
 
         /// <summary>

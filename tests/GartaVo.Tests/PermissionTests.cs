@@ -286,6 +286,7 @@ namespace GartaVo.Tests
                 Assert.False(info.IsAllowed(denied.RuleName));
 
                 Assert.False(new DtoUserInformation().IsAuthenticated);
+                Assert.False(new DtoUserInformation { Roles = new Dictionary<int, string>() }.IsInRole("Guest"));
 
                 // The login name ADMIN, or the role SystemAdmin, passes every check.
                 var admin = new DtoUserInformation { LoginName = "Admin", Roles = new Dictionary<int, string>(), Rules = new Dictionary<int, string>() };
