@@ -136,7 +136,7 @@ namespace GartaVo.Util
 				for (int i = 0; i < s.Length; i++)
 				{
 					char ch = Convert.ToChar(s.Substring(i,1));
-					erg += (int)ch;
+					erg += ch - '0';
 				}
 			}
 			catch
