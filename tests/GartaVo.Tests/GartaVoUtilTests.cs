@@ -56,7 +56,7 @@ namespace GartaVo.Tests
         public void Conversions_GiveDefaultsOrNullForInvalidInput()
         {
             Assert.Equal(new DateTime(2024, 2, 29), DataConversion.CDateTime("2024-02-29"));
-            Assert.Equal(DateTime.Today, DataConversion.CDateTime("no date"));
+            Assert.Equal(DateTime.MinValue, DataConversion.CDateTime("no date"));
             Assert.Null(DataConversion.CDateTimeOrNull("no date"));
             Assert.Equal(0m, DataConversion.CDecimal("abc"));
             Assert.Null(DataConversion.CDecimalOrNull(null));
@@ -75,7 +75,7 @@ namespace GartaVo.Tests
             Assert.Equal("1", "yes".CSqlVal(TypeCode.Boolean));
             Assert.Equal("0", false.CSqlVal(TypeCode.Boolean));
             var date = new DateTime(2024, 3, 1, 13, 5, 9);
-            Assert.Equal("'" + date.ToShortDateString() + " 13:05:09'", date.CSqlVal(TypeCode.DateTime));
+            Assert.Equal("'2024-03-01T13:05:09'", date.CSqlVal(TypeCode.DateTime));
             Assert.Equal("null", DataConversion.CSqlDateTime("no date"));
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Reflection;
+using System.Globalization;
 using RalraTro.Utils;
 
 namespace GartaVo.Util
@@ -57,7 +58,7 @@ namespace GartaVo.Util
             if (DataValidation.IsDate(val))
                 return Convert.ToDateTime(val);
             else
-                return Convert.ToDateTime("00:00:00");
+                return DateTime.MinValue;
         }
 
         public static DateTime? CDateTimeOrNull(object val)
@@ -412,9 +413,7 @@ namespace GartaVo.Util
             if (DataValidation.IsDate(val))
             {
                 DateTime date = Convert.ToDateTime(val);
-                // ToShortDateString follows the current culture, so the literal's format depends
-                // on the thread culture.
-                return "'" + date.ToShortDateString() + "'";
+                return "'" + date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             }
             else
             {
@@ -429,7 +428,7 @@ namespace GartaVo.Util
                 DateTime date = Convert.ToDateTime(val);
                 // Time is always written as HH:mm:ss in 24-hour form. Fractions of a second are
                 // dropped.
-                return "'" + date.ToShortDateString() + " " + date.Hour.ToString("00") + ":" + date.Minute.ToString("00") + ":" + date.Second.ToString("00") + "'";
+                return "'" + date.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             }
             else
             {
