@@ -177,6 +177,10 @@ namespace GartaVo.Tests
             // a where of a subquery before the last from doesn't count
             Assert.Equal("select (select x from u where y=1) v from t where a=1",
                 SQLBuilder.BuildSqlString("select (select x from u where y=1) v from t", "a=1", ""));
+            // nor does a where inside the condition's own subquery
+            Assert.Equal("select * from t where a in (select a from u where b=1)",
+                SQLBuilder.BuildSqlString("select * from t", "a in (select a from u where b=1)", ""));
+            Assert.Equal("select *\nfrom t where a=1", SQLBuilder.BuildSqlString("select *\nfrom t", "a=1", ""));
         }
 
         [Fact]

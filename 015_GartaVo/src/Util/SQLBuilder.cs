@@ -32,11 +32,11 @@ namespace GartaVo.Util
             var sb = new StringBuilder(sqlSelect);
             // Only text after the last " from " is searched for an existing where, so a where
             // inside an earlier subquery does not count.
-            int fromIndex = sqlSelect.LastIndexOf(" from ", StringComparison.OrdinalIgnoreCase);
+            int fromIndex = Math.Max(0, sqlSelect.LastIndexOf(" from ", StringComparison.OrdinalIgnoreCase));
             if (DataConversion.CString(sqlWhere).Trim() != String.Empty)
             {
                 // The leading space lets a sqlWhere that begins with "where" match " where ".
-                if ((" " + sqlWhere).IndexOf(" where ", 0,StringComparison.OrdinalIgnoreCase) == -1)
+                if (!(" " + sqlWhere.TrimStart()).StartsWith(" where ", StringComparison.OrdinalIgnoreCase))
                 { 
                     if (sqlSelect.IndexOf(" where ",fromIndex, StringComparison.OrdinalIgnoreCase) == -1) 
                         sb.Append(" where " + sqlWhere.Trim()); else sb.Append(" and " + sqlWhere.Trim());
@@ -49,7 +49,7 @@ namespace GartaVo.Util
                     {
                         // The select already has a where and sqlWhere brings its own keyword, so
                         // the keyword is removed and the rest is joined with "and".
-                        sb.Append(" and " + Regex.Replace(sqlWhere, "where", "", RegexOptions.IgnoreCase).Trim());
+                        sb.Append(" and " + Regex.Replace(sqlWhere, "^\\s*where", "", RegexOptions.IgnoreCase).Trim());
                     }
                 }
             }
