@@ -70,7 +70,7 @@ public Dao" + tableName + @"()
 					// Only value types get the "?" suffix; String is already nullable, so a
 					// nullable varchar column stays "String" while a nullable Int32 becomes
 					// "Int32?".
-					if (col.AllowDBNull && dataTypeName != "String") 
+					if (col.AllowDBNull && col.DataType.IsValueType)
 						dataTypeName += "?";
                     bool isPartOfPrimaryKey = false;
 
@@ -113,8 +113,8 @@ public Dao" + tableName + @"()
 						// 0.
 						if (!col.AllowDBNull) minimumLength = 1;
 						// MaxLength comes straight from the schema; for unbounded types it may be
-						// -1 and is written into the attribute unchanged.
-						sb.Append("\t[StringLength(" + col.MaxLength.ToString() + ", MinimumLength = " + minimumLength.ToString() + ")]\n");
+						// -1, which is written into the attribute as Int32.MaxValue.
+						sb.Append("\t[StringLength(" + (col.MaxLength < 0 ? Int32.MaxValue : col.MaxLength).ToString() + ", MinimumLength = " + minimumLength.ToString() + ")]\n");
 					}
 					// Identity columns get [Key()] even when they are not part of the primary key.
 					if (isIdentity || isPartOfPrimaryKey)
@@ -211,7 +211,7 @@ public Dto" + tableName + @"()
 				foreach (DataColumn col in columnListTbl.Columns)
 				{
                     string dataTypeName = col.DataType.Name;
-					if (col.AllowDBNull && dataTypeName != "String") 
+					if (col.AllowDBNull && col.DataType.IsValueType)
 						dataTypeName += "?";
                     bool isPartOfPrimaryKey = false;
 
@@ -242,7 +242,7 @@ public Dto" + tableName + @"()
 					{
 						Int32 minimumLength = 0;
 						if (!col.AllowDBNull) minimumLength = 1;
-						sb.Append("\t[StringLength(" + col.MaxLength.ToString() + ", MinimumLength = " + minimumLength.ToString() + ")]\n");
+						sb.Append("\t[StringLength(" + (col.MaxLength < 0 ? Int32.MaxValue : col.MaxLength).ToString() + ", MinimumLength = " + minimumLength.ToString() + ")]\n");
 					}
 					if (isIdentity || isPartOfPrimaryKey)
 					{

@@ -19,7 +19,7 @@ namespace ORMapper.Tests
 
         private const string Rule =
             "CREATE TABLE dbo.OrmRule_X (RuleID int IDENTITY(1,1) NOT NULL PRIMARY KEY, Code nvarchar(12) NOT NULL, " +
-            "Note nvarchar(100) NULL, Amount decimal(10,2) NULL, Valid datetime NOT NULL)";
+            "Note nvarchar(100) NULL, Amount decimal(10,2) NULL, Valid datetime NOT NULL, Photo varbinary(100) NULL)";
 
         [Fact]
         public void Dao_NullableValueTypes_IdentityAndKey_StringLengths_IColumnIDForASingleIntKey()
@@ -32,6 +32,7 @@ namespace ORMapper.Tests
             Assert.Contains("public String Note", code);
             Assert.Contains("[StringLength(12, MinimumLength = 1)]\n\tpublic String Code", code);
             Assert.Contains("[StringLength(100, MinimumLength = 0)]\n\tpublic String Note", code);
+            Assert.Contains("public Byte[] Photo", code);
             Assert.Contains("set { base.SetPropertyValue(\"Amount\", ref this._amount, value);}", code);
             Assert.Contains(": DaoBaseClass, IColumnID", code);
             Assert.Contains("get { return this.RuleID; }", code);
