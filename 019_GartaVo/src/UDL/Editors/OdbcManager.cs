@@ -10,23 +10,23 @@ namespace UDL.Editors
 		#region Native Methods
 
 		[DllImport("odbc32.dll", CharSet=CharSet.Ansi, SetLastError=true)]
-		public static extern short SQLAllocEnv(ref int env);
+		public static extern short SQLAllocEnv(ref IntPtr env);
 
 		[DllImport("odbc32.dll", CharSet=CharSet.Ansi, SetLastError=true)]
-		public static extern short SQLAllocConnect(int env, ref int lHdbc);
+		public static extern short SQLAllocConnect(IntPtr env, ref IntPtr lHdbc);
 
 		[DllImport("ODBC32.DLL",CharSet=CharSet.Ansi, SetLastError=true)]
 		public static extern Int16 SQLDriverConnect
-			(int hDBC,int hWnd, string constr, Int16 constrlen, StringBuilder buf, Int16 buflen,ref Int16 outlen,Int16 prompt);
+			(IntPtr hDBC,IntPtr hWnd, string constr, Int16 constrlen, StringBuilder buf, Int16 buflen,ref Int16 outlen,Int16 prompt);
 
 		[DllImport("odbc32.dll", CharSet=CharSet.Ansi, SetLastError=true)]
-		public static extern short SQLFreeConnect(int lHdbc);
+		public static extern short SQLFreeConnect(IntPtr lHdbc);
 
 		[DllImport("odbc32.dll", CharSet=CharSet.Ansi, SetLastError=true)]
-		public static extern short SQLFreeEnv(int env);
+		public static extern short SQLFreeEnv(IntPtr env);
 
 		[DllImport("odbc32.dll", CharSet=CharSet.Ansi, SetLastError=true)]
-		public static extern short SQLDisconnect(int lHdbc);
+		public static extern short SQLDisconnect(IntPtr lHdbc);
 		#endregion
 
 		#region Public Members
@@ -40,8 +40,8 @@ namespace UDL.Editors
 			string stringIN = "";
 			short i = 0;
 			short rc1 = 0;
-			int env = 0;
-			int hdbc = 0;
+			IntPtr env = IntPtr.Zero;
+			IntPtr hdbc = IntPtr.Zero;
 			
 			if( OdbcManager.SQLAllocEnv(ref env) == 0 ) 
 			{
@@ -49,7 +49,7 @@ namespace UDL.Editors
 				{
 					// An empty input string with prompt 2 (SQL_DRIVER_PROMPT) always shows the
 					// dialog. The output is limited to 1024 characters, the buffer capacity.
-					short ret = OdbcManager.SQLDriverConnect(hdbc,ownerForm.Handle.ToInt32(),
+					short ret = OdbcManager.SQLDriverConnect(hdbc,ownerForm.Handle,
 						stringIN,(short)stringIN.Length,stringOutPUT, 1024,ref i,2);
 					
 					// Only a return of 0 counts as connected. The connection is freed before the
