@@ -292,7 +292,8 @@ namespace UDL
 
         private void cmdBack_Click(object sender, EventArgs e)
         {
-            ShowPage(2);
+            if (null != _activeEditor)
+                ShowPage(2);
         }
 
         /// <summary>
