@@ -62,7 +62,7 @@ namespace RalraTro.Utils
 			if (DataValidation.IsDate(val))
 				return Convert.ToDateTime(val);
 			else
-				return Convert.ToDateTime("00:00:00");
+				return DateTime.MinValue;
 		}
 
 
