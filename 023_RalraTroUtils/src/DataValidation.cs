@@ -273,6 +273,10 @@ namespace RalraTro.Utils
 				case "INT16":
 				case "UINT16":
 				case "INT32":
+				case "UINT32":
+				case "INT64":
+				case "BYTE":
+				case "DOUBLE":
                 case "SINGLE":
 					return true;
 			}
