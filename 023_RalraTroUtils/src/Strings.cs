@@ -64,7 +64,11 @@ namespace RalraTro.Utils
 				if (sourceTextBuilder.Length > 0)
 				{
 					if (sourceTextBuilder[0] == ';')
+					{
 						sourceTextBuilder.Remove(0, 1);
+						if (sourceTextBuilder.Length == 0)
+							list.Add("");
+					}
 					else
 						throw new Exception("Failed to parse line");
 				}
@@ -116,7 +120,7 @@ namespace RalraTro.Utils
 				int iMsgEndPos = org.IndexOf(delimiterRight, iMsgPos);
 				if (iMsgEndPos > iMsgPos)
 				{
-					sResult = org.Substring(0, iMsgPos - 1) + org.Substring(iMsgEndPos + 1);				
+					sResult = org.Substring(0, iMsgPos) + org.Substring(iMsgEndPos + 1);				
 				}
 
 
