@@ -191,7 +191,7 @@ namespace RalraTro.Utils
 				for(int i = 0; i < s.Length; i++)
 				{
 					char b = Convert.ToChar(s.Substring(i, 1));
-					dSum = dSum + b;
+					dSum = dSum + (b - '0');
 				}
 			}
 			catch
