@@ -57,7 +57,13 @@ namespace GartaVo.UI.Web.Util
             {
               PropertyInfo propInfo = Reflection.GetPropertyInfo(instance.GetType(), dropDownList.PropertyName, !ignoreException);
               if (propInfo != null)
-                dropDownList.SelectedValue = Convert.ToString(propInfo.GetValue(instance, null));              
+              {
+                string value = Convert.ToString(propInfo.GetValue(instance, null));
+                if (dropDownList.Items.FindByValue(value) != null)
+                  dropDownList.SelectedValue = value;
+                else
+                  dropDownList.ClearSelection();
+              }
             }
             break;
         }
