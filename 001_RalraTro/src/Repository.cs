@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using RalraTro;
 
 #endregion
@@ -21,10 +22,11 @@ namespace RalraTro
             {
                 if (_instance == null)
                 {
-                    // The instance is assigned before Init runs because Init stores schemas
-                    // through _instance; calling Init first would dereference null.
-                    _instance = new Repository();
-                    _instance.Init();
+                    // _instance is assigned only after Init completes, so a failed read is
+                    // retried on the next call.
+                    Repository instance = new Repository();
+                    instance.Init();
+                    _instance = instance;
                 }
                 return _instance;
             }
@@ -50,7 +52,7 @@ namespace RalraTro
                     // bracketed form built here, or GetTableSchema will not find it.
                     DataTable schemaTable = _dbHandler.GetTableSchema(fullTableName);
                     if (schemaTable != null)
-                        _instance.SetTableSchema(schemaTable);
+                        SetTableSchema(schemaTable);
                 }
             }
         }
@@ -151,6 +153,7 @@ namespace RalraTro
             }
             return string.Empty;
         }
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected DataTable GetArticleMeasureTableP(string languageCode)
         {
             // One cached table per list, refetched whenever the language differs from the last
@@ -176,6 +179,7 @@ namespace RalraTro
             }
             return _articleMeasureTable;
         }
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected DataTable GetArticleGroupTableP(string languageCode)
         {
             if (_articleGroupTable == null || _articleGroupTableLanguageCode != languageCode)
@@ -197,6 +201,7 @@ namespace RalraTro
             }
             return _articleGroupTable;
         }
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected DataTable GetArticleModelTableP(string languageCode)
         {
             if (_articleModelTable == null || _articleModelTableLanguageCode != languageCode)
@@ -214,6 +219,7 @@ namespace RalraTro
             }
             return _articleModelTable;
         }
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected DataTable GetCountryTableP(string languageCode)
         {
             if (_countryTable == null || _countryTableLanguageCode != languageCode)
@@ -231,6 +237,7 @@ namespace RalraTro
             }
             return _countryTable;
         }
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected DataTable GetLanguageTableP(string languageCode)
         {
             if (_languageTable == null || _languageTableLanguageCode != languageCode)
@@ -256,6 +263,7 @@ namespace RalraTro
         /// Not cached: each call runs the procedure and returns a new table with an empty first
         /// row.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public DataTable GetReferenceTable(int referenceGroupID, string languageCode)
         {
             _dbHandler.ClearCommand();
@@ -270,6 +278,7 @@ namespace RalraTro
             tbl.Rows.InsertAt(tbl.NewRow(), 0);
             return tbl;
         }
+        [MethodImpl(MethodImplOptions.Synchronized)]
         protected DataTable GetReferenceGroupTableP(string languageCode)
         {
             if (_referenceGroupTable == null || _referenceGroupTableLanguageCode != languageCode)
@@ -322,6 +331,7 @@ namespace RalraTro
         #endregion // Common
         #region Common
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public DataTable Query(string sql)
         {
             try
