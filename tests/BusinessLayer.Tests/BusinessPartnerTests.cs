@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BusinessLayer.Tests
 {
-    /// <summary>Job 1: business partners and their addresses through CtlBusinessPartner.</summary>
+    /// <summary>Business partners and their addresses through CtlBusinessPartner.</summary>
     public class BusinessPartnerTests
     {
         private static DaoBusinessPartner SavedPartner(CtlBusinessPartner ctl)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BusinessLayer.Tests
 {
-    /// <summary>Job 6: countries through the GartaVo controller CtlCountry (cached, translated).</summary>
+    /// <summary>Countries through the GartaVo controller CtlCountry (cached, translated).</summary>
     public class CountryTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BusinessLayer.Tests
 {
-    /// <summary>Job 7: the pickers' direct queries on the list views.</summary>
+    /// <summary>The pickers' direct queries on the list views.</summary>
     public class DirectAccessTests
     {
         [Fact]

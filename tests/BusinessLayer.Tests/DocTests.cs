@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BusinessLayer.Tests
 {
-    /// <summary>Job 2: documents through CtlDoc, with stock booked through CtlGoodsMovement.</summary>
+    /// <summary>Documents through CtlDoc, with stock booked through CtlGoodsMovement.</summary>
     public class DocTests
     {
         private const short Mandator = 1;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace BusinessLayer.Tests
 {
-    /// <summary>Job 3: employees and their persons through CtlEmployee.</summary>
+    /// <summary>Employees and their persons through CtlEmployee.</summary>
     public class EmployeeTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BusinessLayer.Tests
 {
-    /// <summary>Job 4: products, measures and product groups.</summary>
+    /// <summary>Products, measures and product groups.</summary>
     public class ProductTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BusinessLayer.Tests
 {
-    /// <summary>Job 5: references and reference groups, their cached translated lists and the lookups of Utils.</summary>
+    /// <summary>References and reference groups, their cached translated lists and the lookups of Utils.</summary>
     public class ReferenceTests
     {
         [Fact]

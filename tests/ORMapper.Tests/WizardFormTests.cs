@@ -57,7 +57,7 @@ namespace ORMapper.Tests
         }
 
         [Fact]
-        public void Job1_NextListsTablesAndViews_ABadConnectionStaysOnThePage()
+        public void NextListsTablesAndViews_ABadConnectionStaysOnThePage()
         {
             string x = Ui.CreateObjects(Schema);
             Ui.Run(() =>
@@ -87,7 +87,7 @@ namespace ORMapper.Tests
         }
 
         [Fact]
-        public void Job2_EditConnection_TestsAndCopiesBackOnOk_CancelKeepsTheText()
+        public void EditConnection_TestsAndCopiesBackOnOk_CancelKeepsTheText()
         {
             Ui.Run(() =>
             {
@@ -134,7 +134,7 @@ namespace ORMapper.Tests
         }
 
         [Fact]
-        public void Job3_DaoClassToFile_NeedsANamespace_AsksBeforeOverwriting()
+        public void DaoClassToFile_NeedsANamespace_AsksBeforeOverwriting()
         {
             string x = Ui.CreateObjects(Schema);
             string file = Path.Combine(Path.GetTempPath(), "DaoOrmItem_" + x + ".cs");
@@ -181,7 +181,7 @@ namespace ORMapper.Tests
         }
 
         [Fact]
-        public void Job4_DtoClassOfAViewToTheClipboard()
+        public void DtoClassOfAViewToTheClipboard()
         {
             string x = Ui.CreateObjects(Schema);
             Ui.Run(() =>

@@ -8,7 +8,7 @@ using Xunit;
 namespace RalraTro.Tests
 {
     /// <summary>
-    /// Job 6: the lookup caches Repository, Records and DataTableCache.
+    /// The lookup caches Repository, Records and DataTableCache.
     /// </summary>
     public class CacheTests
     {

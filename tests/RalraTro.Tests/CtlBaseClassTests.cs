@@ -5,7 +5,7 @@ using Xunit;
 namespace RalraTro.Tests
 {
     /// <summary>
-    /// Job 8: CtlBaseClass's generic writes on a table with DateDeleted ([Permission].[User]).
+    /// CtlBaseClass's generic writes on a table with DateDeleted ([Permission].[User]).
     /// </summary>
     public class CtlBaseClassTests
     {

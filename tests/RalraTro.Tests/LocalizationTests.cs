@@ -6,7 +6,7 @@ using Xunit;
 namespace RalraTro.Tests
 {
     /// <summary>
-    /// Jobs 4 and 5: localized messages, languages and countries.
+    /// Localized messages, languages and countries.
     /// </summary>
     public class LocalizationTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace RalraTro.Tests
 {
     /// <summary>
-    /// Jobs 2 and 3: login, users, roles and rights.
+    /// Login, users, roles and rights.
     /// </summary>
     public class PermissionTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace RalraTro.Tests
 {
     /// <summary>
-    /// Job 7: the report catalogue (004).
+    /// The report catalogue (004).
     /// </summary>
     public class ReportTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace RalraTro.Tests
 {
     /// <summary>
-    /// Job 1: the application settings of [Application].[Setting].
+    /// The application settings of [Application].[Setting].
     /// </summary>
     public class SettingTests
     {

@@ -7,7 +7,7 @@ using DaoAddress = RalraTro.SilverlightFrontend.SvcBusinessPartner.DaoAddress;
 
 namespace Services.Tests
 {
-    /// <summary>Jobs 1 to 3: business partners, addresses and the partner list through SvcBusinessPartner.</summary>
+    /// <summary>Business partners, addresses and the partner list through SvcBusinessPartner.</summary>
     public class BusinessPartnerServiceTests
     {
         private static DaoBusinessPartner GetPartner(SvcBusinessPartnerClient client, string businessPartnerID, out GetBusinessPartnerInstanceOutput output)

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Services.Tests
 {
-    /// <summary>Job 4: reference groups and references through SvcReference, and the client's Repository.</summary>
+    /// <summary>Reference groups and references through SvcReference, and the client's Repository.</summary>
     public class ReferenceServiceTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Services.Tests
 {
-    /// <summary>Job 6: main menu administration through SvcSystem.</summary>
+    /// <summary>Main menu administration through SvcSystem.</summary>
     public class SystemServiceTests
     {
         private static DaoMainMenu Find(SvcSystemClient client, string name)

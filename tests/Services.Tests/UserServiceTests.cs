@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Services.Tests
 {
-    /// <summary>Job 5: login through SvcUser.</summary>
+    /// <summary>Login through SvcUser.</summary>
     public class UserServiceTests
     {
         private static LoginUserOutput Login(string loginName, string password)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>Jobs 6 and 7: the UI_Web data layer against the stand-in.</summary>
+    /// <summary>The UI_Web data layer against the stand-in.</summary>
     public class DataTests
     {
         internal static object Scalar(string sql, params object[] values)

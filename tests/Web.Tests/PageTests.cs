@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>Job 4: the page bases keep UserInfo and AppInfo in the session; ControllerFactory.</summary>
+    /// <summary>The page bases keep UserInfo and AppInfo in the session; ControllerFactory.</summary>
     public class PageTests : System.IDisposable
     {
         readonly ConfigurationGuard _guard = new ConfigurationGuard();

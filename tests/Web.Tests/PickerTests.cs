@@ -4,7 +4,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// Jobs 1 to 4 through the running web host: the pickers on the host page (search, letter filter,
+    /// Through the running web host: the pickers on the host page (search, letter filter,
     /// paging, sorting, choosing, deleting) and the GartaVo example page.
     /// </summary>
     public class PickerTests

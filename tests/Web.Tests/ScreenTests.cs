@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>Job 5: the screen helpers build edit controls for an object and copy values both ways.</summary>
+    /// <summary>The screen helpers build edit controls for an object and copy values both ways.</summary>
     public class ScreenTests : IDisposable
     {
         readonly ConfigurationGuard _guard = new ConfigurationGuard();
