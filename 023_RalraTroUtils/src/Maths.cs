@@ -113,7 +113,7 @@ namespace RalraTro.Utils
 		/// <returns></returns>
         public static float NegateValue(float value)
 		{
-			return Convert.ToSingle(Math.Abs(value) * -1);
+			return Math.Abs(value) * -1;
 		}
 
 
@@ -167,7 +167,7 @@ namespace RalraTro.Utils
 						break;
 				}
 
-				double cycles = Convert.ToDouble(Math.Floor((val - 0.001) / intervall));
+				double cycles = Math.Floor((val - 0.001) / intervall);
 				result = intervall * (1 + cycles);
 			}
 			catch

@@ -71,12 +71,12 @@ namespace GartaVo.Util
 
 		public static float NegateValue(float value)
 		{
-			return Convert.ToSingle((Math.Abs(value) * -1));
+			return Math.Abs(value) * -1;
 		}
 
 		public static float AbsolutValue(float value)
 		{
-			return Convert.ToSingle(Math.Abs(value));
+			return Math.Abs(value);
 		}
 
 		/// <summary>
@@ -89,12 +89,12 @@ namespace GartaVo.Util
 		{
 			try
 			{
-				int zwsign = Math.Sign(Value);
+				int sign = Math.Sign(Value);
 				Value = Math.Abs(Value);
 				decimal Faktor = (decimal)Math.Pow(10, Decimals);
 				Value *= Faktor;
 				Value += 0.5m;
-				return (decimal)zwsign * Math.Floor(Value) / Faktor;
+				return sign * Math.Floor(Value) / Faktor;
 			}
 			catch
 			{
@@ -119,8 +119,8 @@ namespace GartaVo.Util
 						nearest = 0.05m;
 						break;
 				}
-				decimal intervom2 = Convert.ToDecimal(Math.Floor((val - 0.0005m) / (nearest)));
-				return nearest * (intervom2 + 1);
+				decimal cycles = Math.Floor((val - 0.0005m) / nearest);
+				return nearest * (cycles + 1);
 			}
 			catch
 			{
