@@ -229,13 +229,13 @@ namespace GartaVo
 
         private T LoadRecordFromSQL<T>(T instance, string sql, bool throwExceptionIfNotFound) where T : DtoBaseClass
         {
-            var dateTable = DataAccess.GetDataTable(sql);
-            if (dateTable.Rows.Count == 1)
+            var dataTable = DataAccess.GetDataTable(sql);
+            if (dataTable.Rows.Count == 1)
             {
-                LoadDataRow(instance, dateTable.Rows[0]);
+                LoadDataRow(instance, dataTable.Rows[0]);
                 return instance;
             }
-            else if (dateTable.Rows.Count == 0)
+            else if (dataTable.Rows.Count == 0)
             {
                 if (throwExceptionIfNotFound)
                     throw new RecordNotFound(instance.TablenameWithDatabaseSchema, sql);

@@ -103,7 +103,7 @@ namespace RalraTro.Localization
 		/// </summary>
 		private bool? _isMemberOfEU;
 		private int? _sort;
-		private int? _languageId_fortranslation;
+		private int? _languageIDForTranslation;
 		private Dictionary<int, string> _translation;
 
 		#endregion Member Variables
@@ -181,13 +181,13 @@ namespace RalraTro.Localization
 
 				// Falls back to Text when no language was chosen or no translations were attached,
 				// so TranslatedText never reads from a missing dictionary.
-				if(_languageId_fortranslation == null || _translation == null)
+				if(_languageIDForTranslation == null || _translation == null)
 					return Text;
 
 				// The null check above guarantees a value here. A language with no entry also
 				// falls back to Text. For example, with LanguageID 2 and Translation {1:
 				// "Deutschland"}, Text is returned.
-				if(_translation.TryGetValue(Convert.ToInt32(_languageId_fortranslation), out ret))
+				if(_translation.TryGetValue(Convert.ToInt32(_languageIDForTranslation), out ret))
 					return ret;
 				else
 					return Text;
@@ -204,7 +204,7 @@ namespace RalraTro.Localization
 		/// Public here because DaoCountry has no column of the same name. It selects the language
 		/// for TranslatedText and is not a mapped column.
 		/// </summary>
-		public int? LanguageID { get { return _languageId_fortranslation; } set { _languageId_fortranslation = value; } }
+		public int? LanguageID { get { return _languageIDForTranslation; } set { _languageIDForTranslation = value; } }
 		public Dictionary<int, string> Translation { get { return _translation; } set { _translation = value; } }
 		#endregion Properties
 	}
