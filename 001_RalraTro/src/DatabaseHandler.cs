@@ -249,14 +249,7 @@ namespace RalraTro
 		{
 			try 
 			{  
-				try
-				{
-					DataAdapter.Fill(ds);
-				}
-				catch (Exception)
-				{
-					throw;
-				}
+				DataAdapter.Fill(ds);
 			}
 			catch (Exception)
 			{
