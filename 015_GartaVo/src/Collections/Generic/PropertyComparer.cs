@@ -13,9 +13,7 @@ namespace GartaVo.Collections.Generic
 
 		public PropertyComparer(PropertyDescriptor property, ListSortDirection direction)
 		{
-			propertyDescriptor = property;
-			Type comparerForPropertyType = typeof(Comparer<>).MakeGenericType(property.PropertyType);
-			comparer = (System.Collections.IComparer)comparerForPropertyType.InvokeMember("Default", BindingFlags.Static | BindingFlags.GetProperty | BindingFlags.Public, null, null, null);
+			SetPropertyDescriptor(property);
 			SetListSortDirection(direction);
 		}
 
