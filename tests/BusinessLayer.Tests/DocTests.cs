@@ -127,6 +127,13 @@ namespace BusinessLayer.Tests
             doc.ReNumberItems();
 
             Assert.Equal(new[] { "1.", "1.", "1.1.", "1.2.", "2.", "2.1.", "" }, doc.Items.Select(i => i.PosNr).ToArray());
+
+            // The schema-driven Doc numbers its "A" lines under each "T" line the same way.
+            Doc record = new Doc();
+            foreach (string posType in new[] { "T", "A", "A", "T", "A" })
+                record.Items.Add(new DocItem { PosType = posType });
+            record.ReNumberItems();
+            Assert.Equal(new object[] { "1.", "1.1.", "1.2.", "2.", "2.1." }, record.Items.Select(i => i.PosNr).ToArray());
         }
     }
 }

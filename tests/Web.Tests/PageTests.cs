@@ -60,6 +60,13 @@ namespace Web.Tests
             var next = NewPage<RalraTro.UI.Web.Page>();
             Assert.Equal(5, next.AppInfo.MandatorID);
             Assert.True(next.UserInfo.IsAuthenticated);
+
+            // Objects assigned through the setters are written back too.
+            next.AppInfo = new AppInfo { MandatorID = 7 };
+            next.UserInfo = new UserInfo(new RalraTro.Permission.DtoUserDetail()) { IsAuthenticated = false };
+            ((System.Web.UI.Control)next).Dispose();
+            Assert.Equal(7, ((AppInfo)session["AppInfo"]).MandatorID);
+            Assert.False(((UserInfo)session["UserInfo"]).IsAuthenticated);
         }
 
         [Fact]
